@@ -8,7 +8,7 @@ namespace NewCat {
 		
 		private System.ComponentModel.IContainer components;
 		public RALLAVIO.RALLAVIOImagenZoom Ampliada;
-		public long Pedido;
+		public int Pedido;
 		public string Id;
 		public bool IncluirAgotados;
 		public bool Permitir_Pedidos;

@@ -128,20 +128,20 @@ namespace NewCat
                 Ionic.Zip.ZipFile zipFile = new Ionic.Zip.ZipFile();
                 // These calls are non-recursive, so only files directly in the catalog folder,
                 // Images and Orders are saved. The sized image folders are rebuilt on restore.
-                this.AddFiles(ref zipFile, string.Concat(NewCat.GlobalClass.Config.RutaDatos, "\\Data\\", NewCat.GlobalClass.Config.IdCatalogo), false);
+                this.AddFiles(ref zipFile, string.Concat(NewCat.GlobalClass.Config.RutaDatos, "\\data\\", NewCat.GlobalClass.Config.IdCatalogo), false);
                 this.AddFiles(ref zipFile, string.Concat(new object[]
 				{
 					NewCat.GlobalClass.Config.RutaDatos,
-					"\\Data\\",
+					"\\data\\",
 					NewCat.GlobalClass.Config.IdCatalogo,
-					"\\Images"
+					"\\images"
 				}), false);
                 this.AddFiles(ref zipFile, string.Concat(new object[]
 				{
 					NewCat.GlobalClass.Config.RutaDatos,
-					"\\Data\\",
+					"\\data\\",
 					NewCat.GlobalClass.Config.IdCatalogo,
-					"\\Orders"
+					"\\orders"
 				}), false);
                 zipFile.Save(System.IO.Path.Combine(selectedPath, path));
                 // Dispose releases the written file before CheckZip re-reads it from disk.
@@ -174,7 +174,7 @@ namespace NewCat
                 this.grdNotificaciones.Rows.Add(new object[]
 				{
 					"B",
-					text.Replace(NewCat.GlobalClass.Config.RutaDatos + "\\Data\\" + NewCat.GlobalClass.Config.IdCatalogo, ""),
+					text.Replace(NewCat.GlobalClass.Config.RutaDatos + "\\data\\" + NewCat.GlobalClass.Config.IdCatalogo, ""),
 					NewCat.GlobalClass.Config.TraduccionIdioma[268]
 				});
                 this.grdNotificaciones.Refresh();
@@ -229,10 +229,10 @@ namespace NewCat
                 // The catalog id is read from the first entry only. An empty zip throws here and
                 // ends in the error message.
                 string text = System.Linq.Enumerable.ElementAt<string>(zipFile.EntryFileNames, 0);
-                // "newcat/Data" is 11 characters, so +12 also takes the following "/". For
-                // example, "Users/x/newcat/Data/5/a.db" gives str "Users/x/newcat/Data/" and text2
+                // "newcat/data" is 11 characters, so +12 also takes the following "/". For
+                // example, "Users/x/newcat/data/5/a.db" gives str "Users/x/newcat/data/" and text2
                 // "5". The match is case-sensitive.
-                string str = text.Substring(0, text.IndexOf("newcat/Data") + 12);
+                string str = text.Substring(0, text.IndexOf("newcat/data") + 12);
                 string text2 = text.Replace(str, string.Empty);
                 text2 = text2.Substring(0, text2.IndexOf("/"));
                 // The question is asked only when the ids differ. Answering No ends without
@@ -248,81 +248,81 @@ namespace NewCat
                     if (!System.IO.Directory.Exists(string.Concat(new object[]
 					{
 						NewCat.GlobalClass.Config.RutaDatos,
-						"\\Data\\",
+						"\\data\\",
 						NewCat.GlobalClass.Config.IdCatalogo,
-						"\\Images"
+						"\\images"
 					})))
                     {
                         System.IO.Directory.CreateDirectory(string.Concat(new object[]
 						{
 							NewCat.GlobalClass.Config.RutaDatos,
-							"\\Data\\",
+							"\\data\\",
 							NewCat.GlobalClass.Config.IdCatalogo,
-							"\\Images"
+							"\\images"
 						}));
                     }
                     if (!System.IO.Directory.Exists(string.Concat(new object[]
 					{
 						NewCat.GlobalClass.Config.RutaDatos,
-						"\\Data\\",
+						"\\data\\",
 						NewCat.GlobalClass.Config.IdCatalogo,
-						"\\Images\\Small"
+						"\\images\\small"
 					})))
                     {
                         System.IO.Directory.CreateDirectory(string.Concat(new object[]
 						{
 							NewCat.GlobalClass.Config.RutaDatos,
-							"\\Data\\",
+							"\\data\\",
 							NewCat.GlobalClass.Config.IdCatalogo,
-							"\\Images\\Small"
+							"\\images\\small"
 						}));
                     }
                     if (!System.IO.Directory.Exists(string.Concat(new object[]
 					{
 						NewCat.GlobalClass.Config.RutaDatos,
-						"\\Data\\",
+						"\\data\\",
 						NewCat.GlobalClass.Config.IdCatalogo,
-						"\\Images\\Mini"
+						"\\images\\mini"
 					})))
                     {
                         System.IO.Directory.CreateDirectory(string.Concat(new object[]
 						{
 							NewCat.GlobalClass.Config.RutaDatos,
-							"\\Data\\",
+							"\\data\\",
 							NewCat.GlobalClass.Config.IdCatalogo,
-							"\\Images\\Mini"
+							"\\images\\mini"
 						}));
                     }
                     if (!System.IO.Directory.Exists(string.Concat(new object[]
 					{
 						NewCat.GlobalClass.Config.RutaDatos,
-						"\\Data\\",
+						"\\data\\",
 						NewCat.GlobalClass.Config.IdCatalogo,
-						"\\Images\\Micro"
+						"\\images\\micro"
 					})))
                     {
                         System.IO.Directory.CreateDirectory(string.Concat(new object[]
 						{
 							NewCat.GlobalClass.Config.RutaDatos,
-							"\\Data\\",
+							"\\data\\",
 							NewCat.GlobalClass.Config.IdCatalogo,
-							"\\Images\\Micro"
+							"\\images\\micro"
 						}));
                     }
                     if (!System.IO.Directory.Exists(string.Concat(new object[]
 					{
 						NewCat.GlobalClass.Config.RutaDatos,
-						"\\Data\\",
+						"\\data\\",
 						NewCat.GlobalClass.Config.IdCatalogo,
-						"\\Orders"
+						"\\orders"
 					})))
                     {
                         System.IO.Directory.CreateDirectory(string.Concat(new object[]
 						{
 							NewCat.GlobalClass.Config.RutaDatos,
-							"\\Data\\",
+							"\\data\\",
 							NewCat.GlobalClass.Config.IdCatalogo,
-							"\\Orders"
+							"\\orders"
 						}));
                     }
                     foreach (string current in zipFile.EntryFileNames)
@@ -331,7 +331,7 @@ namespace NewCat
                         // is neither listed nor extracted.
                         if (current.ToLower().IndexOf("thumb") < 0)
                         {
-                            // Display name without the catalog prefix, e.g. "Images/a.jpg".
+                            // Display name without the catalog prefix, e.g. "images/a.jpg".
                             text3 = current.Replace(str + text2 + "/", string.Empty);
                             this.grdNotificaciones.Rows.Add(new object[]
 							{
@@ -349,9 +349,9 @@ namespace NewCat
                                 zipFile[current].Extract(string.Concat(new object[]
 								{
 									NewCat.GlobalClass.Config.RutaDatos,
-									"\\Data\\",
+									"\\data\\",
 									NewCat.GlobalClass.Config.IdCatalogo,
-									"\\Images"
+									"\\images"
 								}), Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
                                 // Called once per extracted image with its bare file name, after
                                 // the Small, Mini and Micro folders above have been made.
@@ -364,14 +364,14 @@ namespace NewCat
                                     zipFile[current].Extract(string.Concat(new object[]
 									{
 										NewCat.GlobalClass.Config.RutaDatos,
-										"\\Data\\",
+										"\\data\\",
 										NewCat.GlobalClass.Config.IdCatalogo,
-										"\\Orders"
+										"\\orders"
 									}), Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
                                 }
                                 else
                                 {
-                                    zipFile[current].Extract(string.Concat(NewCat.GlobalClass.Config.RutaDatos, "\\Data\\", NewCat.GlobalClass.Config.IdCatalogo), Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
+                                    zipFile[current].Extract(string.Concat(NewCat.GlobalClass.Config.RutaDatos, "\\data\\", NewCat.GlobalClass.Config.IdCatalogo), Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
                                 }
                             }
                             this.grdNotificaciones.Rows[this.grdNotificaciones.Rows.Count - 1].Cells[2].Value = NewCat.GlobalClass.Config.TraduccionIdioma[235];

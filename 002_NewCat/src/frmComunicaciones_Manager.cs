@@ -285,7 +285,7 @@ namespace NewCat
             
             grdNotificaciones.Rows.Clear();
 
-            string Source = GlobalClass.Config.RutaDatos + "\\Data\\" + GlobalClass.Config.IdCatalogo;
+            string Source = GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo;
 
             //Crear estructura
             Directory.CreateDirectory(CDpath + "\\images");

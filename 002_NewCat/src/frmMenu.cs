@@ -219,16 +219,16 @@ namespace NewCat
                 try
                 {
                     // Cargar imagen
-                    if (File.Exists(GlobalClass.Config.RutaDatos + "\\Data\\" + oRsd["Id"].ToString() + "\\logo.jpg"))
+                    if (File.Exists(GlobalClass.Config.RutaDatos + "\\data\\" + oRsd["Id"].ToString() + "\\logo.jpg"))
                     {
-                        FileStream oFS = new FileStream(GlobalClass.Config.RutaDatos + "\\Data\\" + oRsd["Id"].ToString() + "\\logo.jpg", FileMode.Open, FileAccess.Read);
+                        FileStream oFS = new FileStream(GlobalClass.Config.RutaDatos + "\\data\\" + oRsd["Id"].ToString() + "\\logo.jpg", FileMode.Open, FileAccess.Read);
                         ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Image = System.Drawing.Image.FromStream(oFS);
                         oFS.Close();
                         oFS.Dispose();
                     }
                     else
                     {
-                        FileStream oFS = new FileStream(GlobalClass.Config.RutaApp + "\\Images\\blanklogo.jpg", FileMode.Open, FileAccess.Read);
+                        FileStream oFS = new FileStream(GlobalClass.Config.RutaApp + "\\images\\blanklogo.jpg", FileMode.Open, FileAccess.Read);
                         ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Image = System.Drawing.Image.FromStream(oFS);
                         oFS.Close();
                         oFS.Dispose();

@@ -164,24 +164,24 @@ namespace NewCat
                     reader.Close();
 
                     // hay que crear directorios
-                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\Data\\" + Id);
-                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\Data\\" + Id + "\\Comm");
-                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\Data\\" + Id + "\\Images");
-                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\Data\\" + Id + "\\Images\\Micro");
-                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\Data\\" + Id + "\\Images\\Small");
-                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\Data\\" + Id + "\\Images\\Mini");
-                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\Data\\" + Id + "\\Orders");
+                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id);
+                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id + "\\comm");
+                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id + "\\images");
+                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id + "\\images\\micro");
+                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id + "\\images\\small");
+                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id + "\\images\\mini");
+                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id + "\\orders");
 
                     //copiar los archivos de prototipo
-                    Copiar(GlobalClass.Config.RutaDatos + "\\Data\\" + GlobalClass.Config.IdCatalogo,
-                            GlobalClass.Config.RutaDatos + "\\Data\\" + Id,
+                    Copiar(GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo,
+                            GlobalClass.Config.RutaDatos + "\\data\\" + Id,
                             "config.db");
 
 
                     //config
                     SQLiteConnection connection = new SQLiteConnection();
                     SQLiteCommand command = new SQLiteCommand(connection);
-                    connection.ConnectionString = "Data Source=" + Path.Combine(GlobalClass.Config.RutaDatos + "\\Data\\" + Id, "config.db");
+                    connection.ConnectionString = "Data Source=" + Path.Combine(GlobalClass.Config.RutaDatos + "\\data\\" + Id, "config.db");
                     connection.Open();
 
                     // Rows are deleted first. Removing the table's sqlite_sequence entry then
@@ -197,15 +197,15 @@ namespace NewCat
                     connection.Close();
 
                     //clientes
-                    Copiar(GlobalClass.Config.RutaDatos + "\\Data\\" + GlobalClass.Config.IdCatalogo,
-                        GlobalClass.Config.RutaDatos + "\\Data\\" + Id,
+                    Copiar(GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo,
+                        GlobalClass.Config.RutaDatos + "\\data\\" + Id,
                         "customers.db");
 
 
                     // The same connection object is reused for each database file. Its
                     // ConnectionString can only be changed while it is closed, so each Close above
                     // has to come before the next assignment.
-                    connection.ConnectionString = "Data Source=" + Path.Combine(GlobalClass.Config.RutaDatos + "\\Data\\" + Id, "customers.db");
+                    connection.ConnectionString = "Data Source=" + Path.Combine(GlobalClass.Config.RutaDatos + "\\data\\" + Id, "customers.db");
                     connection.Open();
 
                     command.CommandText = "delete from clientes";
@@ -219,12 +219,12 @@ namespace NewCat
 
 
                     //pedidos
-                    Copiar(GlobalClass.Config.RutaDatos + "\\Data\\" + GlobalClass.Config.IdCatalogo,
-                        GlobalClass.Config.RutaDatos + "\\Data\\" + Id,
+                    Copiar(GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo,
+                        GlobalClass.Config.RutaDatos + "\\data\\" + Id,
                         "orders.db");
 
 
-                    connection.ConnectionString = "Data Source=" + Path.Combine(GlobalClass.Config.RutaDatos + "\\Data\\" + Id, "orders.db");
+                    connection.ConnectionString = "Data Source=" + Path.Combine(GlobalClass.Config.RutaDatos + "\\data\\" + Id, "orders.db");
                     connection.Open();
 
                     command.CommandText = "delete from pedidos";
@@ -242,11 +242,11 @@ namespace NewCat
 
 
                     //productos
-                    Copiar(GlobalClass.Config.RutaDatos + "\\Data\\" + GlobalClass.Config.IdCatalogo,
-                        GlobalClass.Config.RutaDatos + "\\Data\\" + Id,
+                    Copiar(GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo,
+                        GlobalClass.Config.RutaDatos + "\\data\\" + Id,
                         "products.db");
 
-                    connection.ConnectionString = "Data Source=" + Path.Combine(GlobalClass.Config.RutaDatos + "\\Data\\" + Id, "products.db");
+                    connection.ConnectionString = "Data Source=" + Path.Combine(GlobalClass.Config.RutaDatos + "\\data\\" + Id, "products.db");
                     connection.Open();
 
                     // Every products table and its sqlite_sequence entry are cleared, so no ids
@@ -287,8 +287,8 @@ namespace NewCat
 
                     //preview
                     Copiar(GlobalClass.Config.RutaDatos +
-                            "\\Data\\" + GlobalClass.Config.IdCatalogo,
-                            GlobalClass.Config.RutaDatos + "\\Data\\" + Id,
+                            "\\data\\" + GlobalClass.Config.IdCatalogo,
+                            GlobalClass.Config.RutaDatos + "\\data\\" + Id,
                             "preview.html");
 
                 }
@@ -311,8 +311,8 @@ namespace NewCat
                 // Directory.Delete with true removes the whole catalogue folder, including its
                 // databases and images. The Exists check avoids an exception when the folder is
                 // absent.
-                if (Directory.Exists(GlobalClass.Config.RutaDatos + "\\Data\\" + lstCatalogosEliminar.Items[a]))
-                    Directory.Delete(GlobalClass.Config.RutaDatos + "\\Data\\" + lstCatalogosEliminar.Items[a], true);                
+                if (Directory.Exists(GlobalClass.Config.RutaDatos + "\\data\\" + lstCatalogosEliminar.Items[a]))
+                    Directory.Delete(GlobalClass.Config.RutaDatos + "\\data\\" + lstCatalogosEliminar.Items[a], true);                
             }
 
             cmd.Dispose();

@@ -277,12 +277,12 @@ namespace NewCat
                 try{
                     // A missing or unreadable thumbnail falls back to nophoto.jpg.
                     if(System.IO.File.Exists(GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo + "\\images\\mini\\" + grdPaginas.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString() + ".jpg")){
-                        bmp = new Bitmap(GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo + "\\images\\mini\\" + grdPaginas.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString() + ".jpg");
+                        bmp = new Bitmap(Path.GetFullPath(GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo + "\\images\\mini\\" + grdPaginas.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString() + ".jpg"));
                     }else {
-                        bmp = new Bitmap(GlobalClass.Config.RutaApp + "\\images\\nophoto.jpg");
+                        bmp = new Bitmap(Path.GetFullPath(GlobalClass.Config.RutaApp + "\\images\\nophoto.jpg"));
                     }
                 }catch{
-                    bmp = new Bitmap(GlobalClass.Config.RutaApp + "\\images\\nophoto.jpg");
+                    bmp = new Bitmap(Path.GetFullPath(GlobalClass.Config.RutaApp + "\\images\\nophoto.jpg"));
                 }
      
                 i = 0;

@@ -20,7 +20,7 @@ namespace RALLAVIO
             int outputImageHeightC = 0;
             float ratio = 1;
             Bitmap sourceImage;
-            sourceImage = new Bitmap(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\" + fileName);
+            sourceImage = new Bitmap(Path.GetFullPath(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\" + fileName));
             //CALCULAMOS DIMENSIONES PARA THUMBS DE 768 DE ALTO
             ratio = (float)768 / (float)sourceImage.Height;
             // Width keeps the source aspect ratio; for example a 1000x1500 source gives a 512x768
@@ -43,19 +43,19 @@ namespace RALLAVIO
             // existing file.
             if (File.Exists(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\small\\" + fileName))
                 File.Delete(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\small\\" + fileName);
-            outputImage.Save(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\small\\" + fileName, System.Drawing.Imaging.ImageFormat.Jpeg);
+            outputImage.Save(Path.GetFullPath(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\small\\" + fileName), System.Drawing.Imaging.ImageFormat.Jpeg);
             outputImage.Dispose();
             //DETAIL
             outputImage = new Bitmap(sourceImage, outputImageWidthC, outputImageHeightC);
             if (File.Exists(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\mini\\" + fileName))
                 File.Delete(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\mini\\" + fileName);
-            outputImage.Save(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\mini\\" + fileName, System.Drawing.Imaging.ImageFormat.Jpeg);
+            outputImage.Save(Path.GetFullPath(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\mini\\" + fileName), System.Drawing.Imaging.ImageFormat.Jpeg);
             outputImage.Dispose();
             //CESTA
             outputImage = new Bitmap(sourceImage, outputImageWidthB, outputImageHeightB);
             if (File.Exists(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\micro\\" + fileName))
                 File.Delete(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\micro\\" + fileName);
-            outputImage.Save(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\micro\\" + fileName, System.Drawing.Imaging.ImageFormat.Jpeg);
+            outputImage.Save(Path.GetFullPath(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\micro\\" + fileName), System.Drawing.Imaging.ImageFormat.Jpeg);
             outputImage.Dispose();
             // The source is released last because all three resizes read from it.
             sourceImage.Dispose();

@@ -176,11 +176,11 @@ namespace RALLAVIO
             try
             {
                 //Comprobamos tamaño verdadero de la imagen para saber el factor de escala        
-                Imagen.Load(config.RutaDatos + "\\Data\\" + config.IdCatalogo + "\\images\\" + strIdFoto + (intIndice == 0 ? "" : "_" + intIndice.ToString())+ ".jpg");
+                Imagen.Load(Path.GetFullPath(config.RutaDatos + "\\data\\" + config.IdCatalogo + "\\images\\" + strIdFoto + (intIndice == 0 ? "" : "_" + intIndice.ToString())+ ".jpg"));
             }
             catch
             {
-                Imagen.Load(config.RutaApp + "\\images\\nophoto.jpg");
+                Imagen.Load(Path.GetFullPath(config.RutaApp + "\\images\\nophoto.jpg"));
             }
 
             if (Configuracion.AjustarImagen)

@@ -205,6 +205,12 @@ namespace RALLAVIO
         {
             return true;
         }
+
+        //Comprobación de la licencia al arrancar: la activación guardada en config.db sólo vale si el servidor de licencias la confirma
+        public Boolean aiosfjioajsfasdfoij()
+        {
+            return new ServidorLicencias.clsServidorLicencias().Validar(m_ProductKey, m_Email, m_Info);
+        }
         
         //Cargamos la configuración del catálogo seleccionado
         public void Cargar()

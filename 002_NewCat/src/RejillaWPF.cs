@@ -1,0 +1,2 @@
+// Placeholder so that the program compiles; the job's issue writes it.
+namespace MeldeDex { public delegate void RejillaClick(object sender, MyControlEventArgs args); public class RejillaWPF : System.Windows.Controls.UserControl { public event RejillaClick OnButtonClick; public string Categorias; public int IntervaloMostrar, RowCount, ColCount; public void Establecer_Dimensiones(int a, int b) { } public void Cargar_Datos(bool a, string b) { } public void Mover_Bloque(int a) { } public bool Cambiar_Marcadas() { return false; } } }

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace NewCat.Tests
+{
+    /// <summary>Answers the modal windows that a call opens: each new one goes, in order, to the next answer.</summary>
+    public static class Dialogos
+    {
+        public static List<string> Responder(Action accion, params Action<Form>[] respuestas)
+        {
+            var cola = new Queue<Action<Form>>(respuestas);
+            var vistos = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var textos = new List<string>();
+            var t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => !vistos.Contains(x) && x.Visible);
+                if (f == null) return;
+                vistos.Add(f);
+                textos.Add(Texto(f));
+                if (cola.Count > 0) cola.Dequeue()(f); else f.Close();
+            };
+            t.Start();
+            try { accion(); } finally { t.Stop(); t.Dispose(); }
+            return textos;
+        }
+
+        /// <summary>The answer given to a MessageBox.</summary>
+        public static Action<Form> Boton(DialogResult r) { return f => f.DialogResult = r; }
+
+        /// <summary>The message of a MessageBox, or the title of another window.</summary>
+        public static string Texto(Form f)
+        {
+            var campo = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            return campo != null ? (string)campo.GetValue(f) : f.Text;
+        }
+    }
+}
