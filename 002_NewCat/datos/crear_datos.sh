@@ -4,7 +4,7 @@
 set -e
 dir=$(cd "$(dirname "$0")" && pwd)
 root=${1:-/usr/share/newcat}
-rm -rf "$root"
+rm -rf "$root/config.db" "$root/data"
 mkdir -p "$root/data/1/images/small" "$root/data/1/images/mini" "$root/data/1/images/micro" \
          "$root/data/1/comm" "$root/data/1/orders"
 sqlite3 "$root/config.db" < "$dir/config.sql"
