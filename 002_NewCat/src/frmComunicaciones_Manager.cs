@@ -308,9 +308,8 @@ namespace NewCat
             string[] Archivos = System.IO.Directory.GetFiles(Source + "\\images", "*.jpg");
             foreach (string ArchivoOriginal in Archivos)
             {
-                // Strips the folder prefix to get the bare name. This works because GetFiles
-                // returns paths that start with the folder exactly as it was passed.
-                string Archivo= ArchivoOriginal.Replace(Source + "\\images\\", "");
+                // Strips the folder to get the bare name.
+                string Archivo= System.IO.Path.GetFileName(ArchivoOriginal);
                 
                 //Copiar imagen
                 Copiar(Source + "\\images", CDpath + "\\images", Archivo);

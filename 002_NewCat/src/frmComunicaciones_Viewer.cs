@@ -388,7 +388,8 @@ namespace NewCat
 
             Copiar(origen, destino, "products.db");
             Copiar(origen, destino, "preview.html");
-            Copiar(origen, destino, "logo.jpg");
+            if (File.Exists(Path.Combine(origen, "logo.jpg")))
+                Copiar(origen, destino, "logo.jpg");
 
             // Takes only .jpg files directly inside the images subfolder.
             string[] asd = System.IO.Directory.GetFiles(origen + "\\images", "*.jpg");
