@@ -1,2 +1,7 @@
-// Placeholder so that the program compiles; the job's issue writes it.
-namespace RALLAVIO { public class Catalogo { } }
+namespace RALLAVIO
+{
+    // Un catálogo de la tabla Catalogos de config.db; frmMenu declara una lista de ellos y no usa ningún miembro.
+    public class Catalogo
+    {
+    }
+}
