@@ -238,9 +238,9 @@ namespace NewCat
 
             oConexionPedidos.Close();
 
+            // Only deleting the current order leaves the viewer without one.
+            if (grdSelPedidos.CurrentRow.Cells[4].Value.ToString().Equals(Visor_Principal.Pedido.ToString())) Visor_Principal.Pedido = 0;
             grdSelPedidos.Rows.RemoveAt(grdSelPedidos.CurrentRow.Index);
-
-            Visor_Principal.Pedido = 0;
             this.Close();
         }
         private void cmdNuevo_MouseEnter(System.Object sender, System.EventArgs e)

@@ -349,9 +349,9 @@ namespace NewCat
 				cmdIncluirAgotados.Tag = "1";
 				cmdIncluirAgotados.Image = picAgotados_Checked.Image;
 			}
-			// Reloads with the new flag and an empty category argument, then returns to the first
+			// Reloads with the new flag and the same categories, then returns to the first
 			// block.
-			NuevaRejilla.Cargar_Datos(cmdIncluirAgotados.Tag.ToString().Equals("1"),"");
+			NuevaRejilla.Cargar_Datos(cmdIncluirAgotados.Tag.ToString().Equals("1"),NuevaRejilla.Categorias);
 			NuevaRejilla.Mover_Bloque(0);
 			NuevaRejilla.Focus();
 		}

@@ -146,11 +146,11 @@ namespace RALLAVIO
                 // timer1 runs for 2000 ms, after which timer1_Tick hides the hint.
                 timer1.Enabled = true;
             }
-            // Cargar fills these hidden cells with strings for every row, so Value is not null
-            // here.
-            txtObservaciones.Text = grdLineas.Rows[e.RowIndex].Cells["Observaciones_Ficha"].Value.ToString();
-            lblStock.Text = grdLineas.Rows[e.RowIndex].Cells["Stock"].Value.ToString();
-            lblEntradaPrevista.Text = grdLineas.Rows[e.RowIndex].Cells["EntradaPrevista"].Value.ToString();
+            // Cargar fills these hidden cells with strings for every row; Mono makes a row current
+            // inside Rows.Add, before its values are set, when they are still null.
+            txtObservaciones.Text = Convert.ToString(grdLineas.Rows[e.RowIndex].Cells["Observaciones_Ficha"].Value);
+            lblStock.Text = Convert.ToString(grdLineas.Rows[e.RowIndex].Cells["Stock"].Value);
+            lblEntradaPrevista.Text = Convert.ToString(grdLineas.Rows[e.RowIndex].Cells["EntradaPrevista"].Value);
             if ((grdLineas.CurrentCell.Style.ForeColor != Color.Red) && (e.ColumnIndex == grdLineas.Columns["Pedido"].Index))
             {
                 // The hint names '+' because that key opens the comment panel in
