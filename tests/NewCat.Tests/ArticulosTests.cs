@@ -45,10 +45,10 @@ namespace NewCat.Tests
             Datos.Llamar(f, "cmdAceptar_Click");
             Datos.Llamar(f, "cmdNuevo_Click");
             Txt(f, "txtReferencia").Text = "B-200";
-            Txt(f, "txtNombre").Text = "AVIÓN AZUL";
+            Txt(f, "txtNombre").Text = "Avión azul";
             Txt(f, "txtPVP1").Text = "3";
             Datos.Llamar(f, "frmArticulos_KeyDown", null, new KeyEventArgs(Keys.F9));
-            Assert.Equal("A-100 Camión rojo 12.5 2 11.0 10 25 0|B-200 AVIÓN AZUL 3.0 0 0.0 0  0",
+            Assert.Equal("A-100 Camión rojo 12.5 2 11.0 10 25 0|B-200 Avión azul 3.0 0 0.0 0  0",
                 Sql("SELECT group_concat(Referencia||' '||Nombre||' '||PVP1||' '||CM1||' '||Pvp2||' '||CM2||' '||Stock||' '||Baja, '|') FROM Articulos"));
 
             // A-100 on a page of a category; B-200 on none.

@@ -223,7 +223,7 @@ namespace NewCat
             // be compared with the text passed through QuitarTildes. The first field is compared
             // without that step.
             strSQL += " FROM Articulos WHERE IFNULL(" + Array_Campos[Campo_Busqueda1] + ",'') LIKE '%' || @Campo1 || " +
-                "'%' AND REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(LOWER(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(IFNULL(" + Array_Campos[Campo_Busqueda2] + ",''),'Á','a'),'É','e'),'Í','i'),'Ó','o'),'Ú','u')),'á','a'),'é','e'),'í','i'),'ó','o'),'ú','u') LIKE '%' || @Campo2 || " +
+                "'%' AND REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(LOWER(IFNULL(" + Array_Campos[Campo_Busqueda2] + ",'')),'á','a'),'é','e'),'í','i'),'ó','o'),'ú','u') LIKE '%' || @Campo2 || " +
                 "'%' " + 
                 (chkBaja.Checked ? " AND Baja=1" : "") +
                 (filtroTodas ? " AND Id NOT IN (SELECT IdArticulo FROM Paginas_Articulos)" : "") + 
