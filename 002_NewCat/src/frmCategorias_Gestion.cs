@@ -202,6 +202,7 @@ namespace NewCat
 					int idCat = 0;
 					if (myReader.Read())
 				        idCat = System.Convert.ToInt32(myReader["Id"]);
+					myReader.Close();
 					TmpCmd.Dispose();
                     TmpConn.Close();
                     TmpConn.Dispose();
