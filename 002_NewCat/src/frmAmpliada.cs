@@ -121,7 +121,6 @@ namespace NewCat {
 		
 		private void frmAmpliada_Load(System.Object sender, System.EventArgs e) {
 			Ampliada.Configuracion = Configuracion;
-			// Pedido must fit in an int for this cast.
 			Ampliada.Cod_Pedido = (int)Pedido;
 			Ampliada.IntervaloMostrar = IntervaloMostrar;
 			// Configuration and order are assigned before Cargar runs.
