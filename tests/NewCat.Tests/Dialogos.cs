@@ -30,6 +30,18 @@ namespace NewCat.Tests
         /// <summary>The answer given to a MessageBox.</summary>
         public static Action<Form> Boton(DialogResult r) { return f => f.DialogResult = r; }
 
+        /// <summary>Answers Mono's open-file dialog as a user would: the file name typed in (DoEvents lets its completion
+        /// list settle, else the dialog may hang), then Open.</summary>
+        public static Action<Form> Archivo(string archivo)
+        {
+            return d =>
+            {
+                d.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = archivo;
+                Application.DoEvents();
+                d.AcceptButton.PerformClick();
+            };
+        }
+
         /// <summary>The message of a MessageBox, or the title of another window.</summary>
         public static string Texto(Form f)
         {

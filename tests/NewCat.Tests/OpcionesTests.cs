@@ -16,12 +16,6 @@ namespace NewCat.Tests
             Datos.Preparar();
         }
 
-        /// <summary>Mono's file dialog: the file name typed in (DoEvents lets its completion list settle, else the dialog may hang), then Open.</summary>
-        static Action<Form> Abrir(string archivo)
-        {
-            return d => { d.Controls.OfType<ComboBox>().First(c => c.Text == "").Text = archivo; Application.DoEvents(); d.AcceptButton.PerformClick(); };
-        }
-
         [Fact]
         public void Opciones_GuardaLosAjustesYElLogo_YCancelarNoCambiaNada()
         {
@@ -37,7 +31,7 @@ namespace NewCat.Tests
             Datos.Campo<NumericUpDown>(f, "numVista_Columnas").Value = 7;
             Datos.Campo<NumericUpDown>(f, "numIntervalo_Mostrar").Value = 1;
             Datos.Campo<CheckBox>(f, "chkEsCentral").Checked = false;
-            Dialogos.Responder(() => Datos.Llamar(f, "cmdLogo_Click"), Abrir(Datos.Jpeg(300, 100)));
+            Dialogos.Responder(() => Datos.Llamar(f, "cmdLogo_Click"), Dialogos.Archivo(Datos.Jpeg(300, 100)));
             Assert.False(File.Exists(Datos.Ruta("logo.jpg")));
             Datos.Llamar(f, "frmOpciones_KeyDown", null, new KeyEventArgs(Keys.F9));
             Assert.False(f.Visible);
@@ -56,7 +50,7 @@ namespace NewCat.Tests
             f.Show();
             Assert.Equal("secreto", Datos.Campo<TextBox>(f, "txtPassword_FTP").Text);
             Datos.Campo<TextBox>(f, "txtServidor_FTP").Text = "otro";
-            Dialogos.Responder(() => Datos.Llamar(f, "cmdLogo_Click"), Abrir(Datos.Jpeg(200, 200)));
+            Dialogos.Responder(() => Datos.Llamar(f, "cmdLogo_Click"), Dialogos.Archivo(Datos.Jpeg(200, 200)));
             Datos.Llamar(f, "frmOpciones_KeyDown", null, new KeyEventArgs(Keys.F10));
             c.Cargar();
             Assert.Equal("127.0.0.1", c.Servidor_FTP);
@@ -87,7 +81,7 @@ namespace NewCat.Tests
             File.Delete(Datos.Ruta("images/5.jpg"));
             textos = Dialogos.Responder(() => Datos.Llamar(f, "cmdRestore_Click"),
                 d => { bk = d; d.BeginInvoke((Action)Datos.Campo<Button>(d, "cmdRestore").PerformClick); },
-                Abrir(Directory.GetFiles(dir).Single()),
+                Dialogos.Archivo(Directory.GetFiles(dir).Single()),
                 Dialogos.Boton(DialogResult.Yes),
                 d => { d.Close(); bk.Close(); });
             Assert.Equal("Proceso finalizado.", textos.Last());

@@ -19,22 +19,12 @@ namespace NewCat.Tests
             Datos.Sql(Db, "INSERT INTO Articulos (Referencia, Nombre) VALUES ('A1','Camión'),('A2','Barco'); INSERT INTO Categorias (Nombre, Orden) VALUES ('JUGUETES',1),('BARCOS',2)");
         }
 
-        /// <summary>Answers the open dialog as a user would: types the file name and presses Open.</summary>
-        static Action<Form> Elegir(string fichero)
-        {
-            return d =>
-            {
-                d.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = fichero;
-                ((Button)d.AcceptButton).PerformClick();
-            };
-        }
-
         /// <summary>The dialog opens in an empty folder: Mono's makes thumbnails of a folder's pictures on a thread
         /// that deadlocks with Open pressed meanwhile.</summary>
         static void Foto(frmCatalogo f, string boton)
         {
             Datos.Campo<OpenFileDialog>(f, "dlgFoto").InitialDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "paginas_vacia")).FullName;
-            Dialogos.Responder(() => Datos.Llamar(f, boton), Elegir(Datos.Jpeg(800, 600)));
+            Dialogos.Responder(() => Datos.Llamar(f, boton), Dialogos.Archivo(Datos.Jpeg(800, 600)));
         }
 
         static void Articulo(frmCatalogo f, string referencia)
