@@ -227,14 +227,14 @@ namespace NewCat
 
 		void cmdBusqueda_Click(object sender, EventArgs e)
 		{
-			frmBuscar_Visor frm = new frmBuscar_Visor();
-			frm.Enabled = true;
-			frm.Categorias = NuevaRejilla.Categorias;
 			bool fRepetir = true;
 			// Keeps reopening the search until it is cancelled. Each OK opens the first page that
 			// holds the chosen article.
 			while (fRepetir)
 			{
+				frmBuscar_Visor frm = new frmBuscar_Visor();
+				frm.Enabled = true;
+				frm.Categorias = NuevaRejilla.Categorias;
 				frm.ShowDialog();
 				if (frm.DialogResult == DialogResult.OK) 
 				{
@@ -267,8 +267,8 @@ namespace NewCat
 				}
 				else
 					fRepetir = false;
+				frm.Dispose();
 			}
-			frm.Dispose();
 			NuevaRejilla.Focus();
 		}
 
@@ -349,9 +349,9 @@ namespace NewCat
 				cmdIncluirAgotados.Tag = "1";
 				cmdIncluirAgotados.Image = picAgotados_Checked.Image;
 			}
-			// Reloads with the new flag and an empty category argument, then returns to the first
+			// Reloads with the new flag and the chosen categories, then returns to the first
 			// block.
-			NuevaRejilla.Cargar_Datos(cmdIncluirAgotados.Tag.ToString().Equals("1"),"");
+			NuevaRejilla.Cargar_Datos(cmdIncluirAgotados.Tag.ToString().Equals("1"),NuevaRejilla.Categorias);
 			NuevaRejilla.Mover_Bloque(0);
 			NuevaRejilla.Focus();
 		}
