@@ -120,9 +120,9 @@ namespace NewCat
             }
             string selectedPath = this.folderBrowserDialog1.SelectedPath;
             this.grdNotificaciones.Rows.Clear();
-            // The hh in the timestamp is the 12-hour clock, so 14:00 is written as 02. Spaces and
-            // the characters Windows rejects in file names are removed from the catalog name.
-            string path = System.DateTime.Now.ToString("yyyyMMddhhmmss") + "_" + NewCat.GlobalClass.Config.NombreCatalogo.Replace(" ", "").Replace("\\", "").Replace("/", "").Replace(":", "").Replace("*", "").Replace("?", "").Replace("\"", "").Replace("<", "").Replace(">", "").Replace("|", "") + ".zip";
+            // Spaces and the characters Windows rejects in file names are removed from the
+            // catalog name.
+            string path = System.DateTime.Now.ToString("yyyyMMddHHmmss") + "_" + NewCat.GlobalClass.Config.NombreCatalogo.Replace(" ", "").Replace("\\", "").Replace("/", "").Replace(":", "").Replace("*", "").Replace("?", "").Replace("\"", "").Replace("<", "").Replace(">", "").Replace("|", "") + ".zip";
             try
             {
                 Ionic.Zip.ZipFile zipFile = new Ionic.Zip.ZipFile();
