@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
-using System.Linq;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media.Imaging;
@@ -42,7 +41,12 @@ namespace MeldeDex
         public RejillaWPF()
         {
             this.Content = grdRejilla;
-            this.SizeChanged += (s, e) => Dimensionar();
+            this.SizeChanged += new System.Windows.SizeChangedEventHandler(RejillaWPF_SizeChanged);
+        }
+
+        private void RejillaWPF_SizeChanged(object sender, System.Windows.SizeChangedEventArgs e)
+        {
+            Dimensionar();
         }
 
         public void Establecer_Dimensiones(int intFilas, int intColumnas)
@@ -94,7 +98,11 @@ namespace MeldeDex
                 }
                 string strPagina = reader["IdPagina"].ToString();
                 if (!dicInfo.ContainsKey(strPagina)) dicInfo[strPagina] = new List<InfoPrecio>();
-                dicInfo[strPagina].Add(new InfoPrecio { Referencia = reader["Referencia"].ToString(), Precios_Display = strPrecios, Baja = Convert.ToBoolean(reader["Baja"]) });
+                InfoPrecio info = new InfoPrecio();
+                info.Referencia = reader["Referencia"].ToString();
+                info.Precios_Display = strPrecios;
+                info.Baja = Convert.ToBoolean(reader["Baja"]);
+                dicInfo[strPagina].Add(info);
             }
             reader.Close();
             cnn.Close();
@@ -103,10 +111,18 @@ namespace MeldeDex
             foreach (string strPagina in lstPaginas)
             {
                 List<InfoPrecio> lstInfo = dicInfo.ContainsKey(strPagina) ? dicInfo[strPagina] : new List<InfoPrecio>();
-                bool blnAgotado = lstInfo.Count > 0 && lstInfo.All(x => x.Baja);
+                bool blnAgotado = lstInfo.Count > 0;
+                foreach (InfoPrecio info in lstInfo)
+                    if (!info.Baja) blnAgotado = false;
                 if (blnAgotado && !blnIncluirAgotados) continue;
                 // The timer reads Info on hover, so a page without articles gets an empty entry.
-                if (lstInfo.Count == 0) lstInfo.Add(new InfoPrecio { Referencia = "", Precios_Display = "" });
+                if (lstInfo.Count == 0)
+                {
+                    InfoPrecio info = new InfoPrecio();
+                    info.Referencia = "";
+                    info.Precios_Display = "";
+                    lstInfo.Add(info);
+                }
 
                 Imagen img = new Imagen();
                 img.Configuracion = L.Config;
@@ -180,7 +196,10 @@ namespace MeldeDex
 
         private List<Imagen> Visibles()
         {
-            return lstImagenes.Where(x => !blnSoloMarcadas || x.Marcado).ToList();
+            List<Imagen> lstVisibles = new List<Imagen>();
+            foreach (Imagen img in lstImagenes)
+                if (!blnSoloMarcadas || img.Marcado) lstVisibles.Add(img);
+            return lstVisibles;
         }
 
         private void Mostrar()

@@ -136,7 +136,9 @@ namespace NewCat
                     FileStream image = new FileStream(Ruta("micro\\") + Nombre_Foto(i), FileMode.Open, FileAccess.Read);
                     imgFotos.Images.Add(Image.FromStream(image));
                     image.Close();
-                    lstFotos.Items.Add(new ListViewItem(Nombre_Foto(i), imgFotos.Images.Count - 1) { Tag = i });
+                    ListViewItem item = new ListViewItem(Nombre_Foto(i), imgFotos.Images.Count - 1);
+                    item.Tag = i;
+                    lstFotos.Items.Add(item);
                 }
             }
         }

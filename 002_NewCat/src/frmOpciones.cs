@@ -83,9 +83,12 @@ namespace NewCat
         // The picture is copied out of the stream, so the file is not held open and can be replaced.
         private void MostrarLogo(string archivo)
         {
-            using (FileStream oFS = new FileStream(archivo, FileMode.Open, FileAccess.Read))
-            using (Image oImagen = Image.FromStream(oFS))
-                picLogo.Image = new Bitmap(oImagen);
+            FileStream oFS = new FileStream(archivo, FileMode.Open, FileAccess.Read);
+            Image oImagen = Image.FromStream(oFS);
+            picLogo.Image = new Bitmap(oImagen);
+            oImagen.Dispose();
+            oFS.Close();
+            oFS.Dispose();
         }
 
         private void frmOpciones_KeyDown(object sender, KeyEventArgs e)
