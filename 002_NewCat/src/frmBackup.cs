@@ -219,10 +219,11 @@ namespace NewCat
             {
                 return;
             }
+            Ionic.Zip.ZipFile zipFile = null;
             try
             {
                 this.grdNotificaciones.Rows.Clear();
-                Ionic.Zip.ZipFile zipFile = new Ionic.Zip.ZipFile(this.openFileDialog1.FileName);
+                zipFile = new Ionic.Zip.ZipFile(this.openFileDialog1.FileName);
                 // Each entry is written straight into its target folder instead of recreating its
                 // stored path.
                 zipFile.FlattenFoldersOnExtract = true;
@@ -388,6 +389,14 @@ namespace NewCat
             {
                 System.Windows.Forms.MessageBox.Show(NewCat.GlobalClass.Config.TraduccionIdioma[273] + ":\n" + ex.Message, NewCat.GlobalClass.Config.TituloAplicacion, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 return;
+            }
+            finally
+            {
+                // The archive is released however the restore ends.
+                if (zipFile != null)
+                {
+                    zipFile.Dispose();
+                }
             }
         }
 

@@ -76,9 +76,9 @@ namespace NewCat
 		   TmpReader.Close();
            TmpConn.Close();
 
-		  // Only controls in the form's own Controls collection are visited, not those nested
-		  // inside panels. The type is matched by its simple name.
-		  foreach (Control C in Controls)
+		  // The name box sits in pnlIdentificacion, so that panel's controls are visited. The type
+		  // is matched by its simple name.
+		  foreach (Control C in pnlIdentificacion.Controls)
 		   {
 		     if (C.GetType().Name == "RALLAVIOText")
 			  {
@@ -123,10 +123,10 @@ namespace NewCat
 			// Button2 makes No the default answer, so pressing Enter does not delete anything.
 			if (MessageBox.Show(strMensaje, GlobalClass.Config.TituloAplicacion, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
 			{
+			  SQLiteConnection TmpConn = new SQLiteConnection(@"Data Source=" + GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo.ToString() + "\\products.db");
+              SQLiteCommand TmpCmd = new SQLiteCommand("", TmpConn);
 			  try
 			  {
-			    SQLiteConnection TmpConn = new SQLiteConnection(@"Data Source=" + GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo.ToString() + "\\products.db");
-                SQLiteCommand TmpCmd = new SQLiteCommand("", TmpConn);
                 TmpConn.Open();
 			    // Expects a selected row, since the cast reads IdCategoria from SelectedItem. The
 			    // category row is deleted first and then its rows in Categorias_Paginas.
@@ -134,9 +134,6 @@ namespace NewCat
 				TmpCmd.ExecuteNonQuery();
 				TmpCmd.CommandText = "DELETE FROM Categorias_Paginas WHERE IdCategoria=" + ((typCategoria_Catalogo) lstCategorias.SelectedItem).IdCategoria.ToString();
 				TmpCmd.ExecuteNonQuery();
-				TmpCmd.Dispose();
-                TmpConn.Close();
-                TmpConn.Dispose();
 				// The list item is removed only after both DELETE statements succeed. If either
 				// fails, the list keeps the item and the error message is shown.
 				lstCategorias.Items.RemoveAt(lstCategorias.SelectedIndex);
@@ -147,6 +144,12 @@ namespace NewCat
 			    strMensaje = GlobalClass.Config.TraduccionIdioma[15] + ":\n" + ex.Message;
 
 				MessageBox.Show(strMensaje, GlobalClass.Config.TituloAplicacion, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			  }
+			  finally
+			  {
+				TmpCmd.Dispose();
+                TmpConn.Close();
+                TmpConn.Dispose();
 			  }
 	        }
 			
@@ -187,27 +190,33 @@ namespace NewCat
 
 					SQLiteConnection TmpConn = new SQLiteConnection(@"Data Source=" + GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo.ToString() + "\\products.db");
                     SQLiteCommand TmpCmd = new SQLiteCommand("", TmpConn);
-                    TmpConn.Open();
-					// Orden is the number of categories listed before this insert. For example,
-					// with three categories shown the new row gets Orden 3. The name goes in as a
-					// parameter, and only the count is concatenated.
-					TmpCmd.CommandText = "INSERT INTO Categorias (Nombre, Orden) VALUES (@Nombre," + lstCategorias.Items.Count.ToString() + ")";
-					TmpCmd.Parameters.AddWithValue("@Nombre", this.txtCategoria.Text);
-					TmpCmd.ExecuteNonQuery();
-					// The SELECT reuses the @Nombre parameter added for the INSERT, because
-					// Parameters is not cleared between the two commands. The new row's Id is
-					// found by name, and idCat stays 0 if no row is read.
-					TmpCmd.CommandText = "SELECT Id FROM Categorias WHERE Nombre=@Nombre";
-					SQLiteDataReader myReader = TmpCmd.ExecuteReader();
-					int idCat = 0;
-					if (myReader.Read())
-				        idCat = System.Convert.ToInt32(myReader["Id"]);
-					myReader.Close();
-					TmpCmd.Dispose();
-                    TmpConn.Close();
-                    TmpConn.Dispose();
-					lstCategorias.Items.Add(new typCategoria_Catalogo(idCat, this.txtCategoria.Text));
-					lstCategorias.Refresh();
+                    try
+                    {
+	                    TmpConn.Open();
+						// Orden is the 1-based position after the categories listed, as Guardar_Orden
+						// numbers them. For example, with three categories shown the new row gets
+						// Orden 4. The name goes in as a parameter, and only the count is concatenated.
+						TmpCmd.CommandText = "INSERT INTO Categorias (Nombre, Orden) VALUES (@Nombre," + (lstCategorias.Items.Count + 1).ToString() + ")";
+						TmpCmd.Parameters.AddWithValue("@Nombre", this.txtCategoria.Text);
+						TmpCmd.ExecuteNonQuery();
+						// The SELECT reuses the @Nombre parameter added for the INSERT, because
+						// Parameters is not cleared between the two commands. The new row's Id is
+						// found by name, and idCat stays 0 if no row is read.
+						TmpCmd.CommandText = "SELECT Id FROM Categorias WHERE Nombre=@Nombre";
+						SQLiteDataReader myReader = TmpCmd.ExecuteReader();
+						int idCat = 0;
+						if (myReader.Read())
+					        idCat = System.Convert.ToInt32(myReader["Id"]);
+						myReader.Close();
+						lstCategorias.Items.Add(new typCategoria_Catalogo(idCat, this.txtCategoria.Text));
+						lstCategorias.Refresh();
+                    }
+                    finally
+                    {
+						TmpCmd.Dispose();
+	                    TmpConn.Close();
+	                    TmpConn.Dispose();
+                    }
 				  }
 				 }
 			     catch (Exception ex)
@@ -246,15 +255,21 @@ namespace NewCat
 				    {
 					SQLiteConnection TmpConn = new SQLiteConnection(@"Data Source=" + GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo.ToString() + "\\products.db");
                     SQLiteCommand TmpCmd = new SQLiteCommand("", TmpConn);
-                    TmpConn.Open();
-					// The row is located by its Id, so renaming never touches Orden or the links
-					// to pages.
-					TmpCmd.CommandText = "UPDATE Categorias SET Nombre=@Nombre WHERE Id=" + ((typCategoria_Catalogo) lstCategorias.SelectedItem).IdCategoria.ToString();
-					TmpCmd.Parameters.AddWithValue("@Nombre", this.txtCategoria.Text);
-					TmpCmd.ExecuteNonQuery();
-					TmpCmd.Dispose();
-                    TmpConn.Close();
-                    TmpConn.Dispose();
+                    try
+                    {
+	                    TmpConn.Open();
+						// The row is located by its Id, so renaming never touches Orden or the links
+						// to pages.
+						TmpCmd.CommandText = "UPDATE Categorias SET Nombre=@Nombre WHERE Id=" + ((typCategoria_Catalogo) lstCategorias.SelectedItem).IdCategoria.ToString();
+						TmpCmd.Parameters.AddWithValue("@Nombre", this.txtCategoria.Text);
+						TmpCmd.ExecuteNonQuery();
+                    }
+                    finally
+                    {
+						TmpCmd.Dispose();
+	                    TmpConn.Close();
+	                    TmpConn.Dispose();
+                    }
 					int iRow = lstCategorias.SelectedIndex;
 					int idCat = ((typCategoria_Catalogo) lstCategorias.SelectedItem).IdCategoria;
 					// The item is removed and reinserted rather than edited in place, so the list

@@ -77,6 +77,14 @@ namespace NewCat
         /// </summary>
         private void cmdEnviar_Click(object sender, EventArgs e)
         {
+            SQLiteConnection Conn = null;
+            SQLiteCommand Cmd = null;
+            SQLiteDataReader Reader = null;
+            Conexion_FTP.FTPFactory ftp = null;
+            // DoEvents below lets clicks through: another send or a CD would clear the grid that
+            // the loop walks, so both buttons stay off until the run ends.
+            cmdEnviar.Enabled = false;
+            cmdCrearCD.Enabled = false;
             try
             {
                 grdNotificaciones.Rows.Clear();
@@ -85,12 +93,12 @@ namespace NewCat
                 grdNotificaciones.Rows.Add(new object[] { "*", "products.db", string.Empty, "0", "0" });
                 //---- Leer archivos de imagen por procesar ----
 
-                SQLiteConnection Conn = new SQLiteConnection("Data Source=" + GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo + "\\products.db");
+                Conn = new SQLiteConnection("Data Source=" + GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo + "\\products.db");
                 // Only unprocessed rows are read, oldest change first, so deletions and uploads
                 // follow the order in which pages were edited.
-                SQLiteCommand Cmd = new SQLiteCommand("SELECT * FROM Paginas_Fotos WHERE Procesada=0 ORDER BY UltimaModificacion", Conn);
+                Cmd = new SQLiteCommand("SELECT * FROM Paginas_Fotos WHERE Procesada=0 ORDER BY UltimaModificacion", Conn);
                 Conn.Open();
-                SQLiteDataReader Reader = Cmd.ExecuteReader();
+                Reader = Cmd.ExecuteReader();
                 while (Reader.Read())
                 {
                     // Index 0 is the main photo without a suffix. For example, page 12 with index
@@ -103,7 +111,7 @@ namespace NewCat
                 Reader.Close();
 
                 //Conectar FTP
-                Conexion_FTP.FTPFactory ftp = new Conexion_FTP.FTPFactory();
+                ftp = new Conexion_FTP.FTPFactory();
                 ftp.setRemoteHost(GlobalClass.Config.Servidor_FTP);
                 ftp.setRemoteUser(GlobalClass.Config.Usuario_FTP);
                 ftp.setRemotePass(GlobalClass.Config.Password_FTP);
@@ -116,6 +124,7 @@ namespace NewCat
                 if (!string.IsNullOrEmpty(GlobalClass.Config.Ruta_FTP))
                     ftp.chdir(GlobalClass.Config.Ruta_FTP);
 
+                Cmd.Dispose();
                 Cmd = new SQLiteCommand(Conn);
                 string Msg = string.Empty;
                 for (int i = 0; i < grdNotificaciones.Rows.Count; i++)
@@ -224,6 +233,16 @@ namespace NewCat
             }
             catch (Exception ex)
             { System.Windows.Forms.MessageBox.Show(GlobalClass.Config.TraduccionIdioma[234] + "\n" + ex.Message, GlobalClass.Config.TituloAplicacion, MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            finally
+            {
+                // Whatever step failed, the reader, the database and the FTP session are released.
+                if (Reader != null) Reader.Close();
+                if (Cmd != null) Cmd.Dispose();
+                if (Conn != null) Conn.Close();
+                if (ftp != null) ftp.close();
+                cmdEnviar.Enabled = true;
+                cmdCrearCD.Enabled = true;
+            }
         }
 
         private void grdNotificaciones_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
@@ -297,8 +316,9 @@ namespace NewCat
             //Copiar db novedades
             Copiar(Source, CDpath, "products.db");
 
-            //Copiar html
-            Copiar(Source, CDpath, "preview.html");
+            //Copiar html, si lo hay, como el logo
+            if (System.IO.File.Exists(System.IO.Path.Combine(Source, "preview.html")))
+                Copiar(Source, CDpath, "preview.html");
 
             //Eliminar imagen temporal
             if (System.IO.File.Exists(Source + "\\images\\phototemp.jpg"))

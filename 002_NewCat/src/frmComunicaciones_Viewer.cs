@@ -90,9 +90,17 @@ namespace NewCat
         /// </summary>
         private void cmdRecibir_Click(object sender, System.EventArgs e)
         {
+            FTPFactory Passive = null;
+            SQLiteConnection m_dbConnectionT = null;
+            SQLiteConnection m_dbConnectionT2 = null;
+            SQLiteDataReader oReaderT = null;
+            // DoEvents below lets clicks through: another receive or a CD import would clear the
+            // grid that the loop walks, so both buttons stay off until the sync ends.
+            cmdRecibir.Enabled = false;
+            cmdImportarCD.Enabled = false;
             try
             {
-                FTPFactory Passive = new FTPFactory();
+                Passive = new FTPFactory();
                 Passive.setRemoteHost(GlobalClass.Config.Servidor_FTP);
                 Passive.setRemoteUser(GlobalClass.Config.Usuario_FTP);
                 Passive.setRemotePass(GlobalClass.Config.Password_FTP);
@@ -129,8 +137,8 @@ namespace NewCat
 
 
 
-                SQLiteConnection m_dbConnectionT = new SQLiteConnection("Data Source=" + GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo + "\\products.db");
-                SQLiteConnection m_dbConnectionT2 = new SQLiteConnection("Data Source=" + GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo + "\\comm\\products.db");
+                m_dbConnectionT = new SQLiteConnection("Data Source=" + GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo + "\\products.db");
+                m_dbConnectionT2 = new SQLiteConnection("Data Source=" + GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo + "\\comm\\products.db");
                 SQLiteCommand oCmdT = new SQLiteCommand(m_dbConnectionT);
                 SQLiteCommand oCmdT2 = new SQLiteCommand(m_dbConnectionT2);
                 m_dbConnectionT.Open();
@@ -139,7 +147,7 @@ namespace NewCat
 
 
                 oCmdT.CommandText = "SELECT name FROM sqlite_master WHERE name='Paginas_Fotos_Download'";
-                SQLiteDataReader oReaderT = oCmdT.ExecuteReader();
+                oReaderT = oCmdT.ExecuteReader();
                 bool boAnyT = oReaderT.Read();
                 oReaderT.Close();
                 if (boAnyT == false)
@@ -309,6 +317,16 @@ namespace NewCat
                 // stay in place.
                 MessageBox.Show(GlobalClass.Config.TraduccionIdioma[264] + "\n" + ex.Message, GlobalClass.Config.TituloAplicacion, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                // Whatever step failed, the reader, both databases and the FTP session are released.
+                if (oReaderT != null) oReaderT.Close();
+                if (m_dbConnectionT != null) m_dbConnectionT.Close();
+                if (m_dbConnectionT2 != null) m_dbConnectionT2.Close();
+                if (Passive != null) Passive.close();
+                cmdRecibir.Enabled = true;
+                cmdImportarCD.Enabled = true;
+            }
         }
 
         /// <summary>
@@ -377,7 +395,7 @@ namespace NewCat
             string origen = folderBrowserDialog1.SelectedPath;
             string destino = GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo.ToString();
 
-            // Only products.db is checked before copying starts.
+            // Only products.db is required; the rest is copied where present.
             if (!File.Exists(Path.Combine(origen, "products.db")))
             {
                 MessageBox.Show(GlobalClass.Config.TraduccionIdioma[245], GlobalClass.Config.TituloAplicacion, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -387,12 +405,14 @@ namespace NewCat
             grdNotificaciones.Rows.Clear();
 
             Copiar(origen, destino, "products.db");
-            Copiar(origen, destino, "preview.html");
+            // The preview, the logo and the images subfolder are copied only where the folder has them.
+            if (File.Exists(Path.Combine(origen, "preview.html")))
+                Copiar(origen, destino, "preview.html");
             if (File.Exists(Path.Combine(origen, "logo.jpg")))
                 Copiar(origen, destino, "logo.jpg");
 
             // Takes only .jpg files directly inside the images subfolder.
-            string[] asd = System.IO.Directory.GetFiles(origen + "\\images", "*.jpg");
+            string[] asd = Directory.Exists(origen + "\\images") ? System.IO.Directory.GetFiles(origen + "\\images", "*.jpg") : new string[0];
 
             foreach (string intFoto in asd)
             {

@@ -169,8 +169,16 @@ namespace NewCat
             // Array con nombres de catalogos
             List<RALLAVIO.Catalogo> lstCatalogos = new List<RALLAVIO.Catalogo>();
 
-            // Borrar los posibles logos que estuvieran en el panel
+            // Borrar los posibles logos que estuvieran en el panel, liberando sus controles e imágenes
+            picLogoProveedor.Image = null;
+            Control[] Logos = new Control[pnlContenedor.Controls.Count];
+            pnlContenedor.Controls.CopyTo(Logos, 0);
             pnlContenedor.Controls.Clear();
+            foreach (Control Logo in Logos)
+            {
+                if (((PictureBox)Logo).Image != null) ((PictureBox)Logo).Image.Dispose();
+                Logo.Dispose();
+            }
 
             // Buscar en la BD los catálogos
             cmd.CommandText = "SELECT * FROM Catalogos ORDER BY Orden";
@@ -178,83 +186,107 @@ namespace NewCat
             // Abrir la conexión
             conn.Open();
 
-            // Cargar los datos
-            SQLiteDataReader oRsd = cmd.ExecuteReader();
-
-            // Ancho del logo
-            int Ancho = pnlContenedor.Width - 20;
-
-            // Alto del logo
-            int Alto = (Ancho * 80) / 255;
-            
-            // Variable que almacena la posición vertical de los controles
-            int Posicion = 0;
-
             // Índice que almacena el índice en el que está el catálogo seleccionado en la ventana de selección
             int IndiceSeleccionado = 0;
 
-            // DEclarar controles nuevos
-            while (oRsd.Read())
+            // Cargar los datos
+            SQLiteDataReader oRsd = null;
+            try
             {
-                // Añadir control
-                pnlContenedor.Controls.Add(new PictureBox());
+                oRsd = cmd.ExecuteReader();
 
-                // Posicion
-                ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Left = 0;
-                ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Top = Posicion;
-                ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Width = Ancho;
-                ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Height = Alto;
-                ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).SizeMode = PictureBoxSizeMode.Zoom;
+                // Ancho del logo
+                int Ancho = pnlContenedor.Width - 20;
 
-                // Evento de que se ha seleccionado
-                ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Click += new EventHandler(SeleccionLogo);
-                ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Cursor = Cursors.Hand;
+                // Alto del logo
+                int Alto = (Ancho * 80) / 255;
+            
+                // Variable que almacena la posición vertical de los controles
+                int Posicion = 0;
 
-                // Color de fondo
-                ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).BackColor = Color.White;
-
-                // Posición Vertical para siguiente control
-                Posicion +=((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Height + 1;
-
-                try
+                // DEclarar controles nuevos
+                while (oRsd.Read())
                 {
-                    // Cargar imagen
-                    if (File.Exists(GlobalClass.Config.RutaDatos + "\\data\\" + oRsd["Id"].ToString() + "\\logo.jpg"))
-                    {
-                        FileStream oFS = new FileStream(GlobalClass.Config.RutaDatos + "\\data\\" + oRsd["Id"].ToString() + "\\logo.jpg", FileMode.Open, FileAccess.Read);
-                        ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Image = System.Drawing.Image.FromStream(oFS);
-                        oFS.Close();
-                        oFS.Dispose();
-                    }
-                    else
-                    {
-                        FileStream oFS = new FileStream(GlobalClass.Config.RutaApp + "\\images\\blanklogo.jpg", FileMode.Open, FileAccess.Read);
-                        ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Image = System.Drawing.Image.FromStream(oFS);
-                        oFS.Close();
-                        oFS.Dispose();
-                    }
+                    // Añadir control
+                    pnlContenedor.Controls.Add(new PictureBox());
 
-                    // Id del catalogo
-                    ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Tag = oRsd["Id"].ToString() + "_" + (pnlContenedor.Controls.Count - 1).ToString();
+                    // Posicion
+                    ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Left = 0;
+                    ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Top = Posicion;
+                    ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Width = Ancho;
+                    ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Height = Alto;
+                    ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).SizeMode = PictureBoxSizeMode.Zoom;
 
-                    // Si coincide con el catálogo que está seleccionado
-                    if ((idCatalogo) == Convert.ToInt32(oRsd["Id"]))
+                    // Evento de que se ha seleccionado
+                    ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Click += new EventHandler(SeleccionLogo);
+                    ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Cursor = Cursors.Hand;
+
+                    // Color de fondo
+                    ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).BackColor = Color.White;
+
+                    // Posición Vertical para siguiente control
+                    Posicion +=((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Height + 1;
+
+                    try
                     {
-                        // If no row matches, for example the -1 passed at load, IndiceSeleccionado
-                        // stays 0 and the first catalogue by Orden is chosen.
-                        IndiceSeleccionado = pnlContenedor.Controls.Count - 1;
+                        // Id del catalogo, antes de la imagen: un logo que no se puede leer deja el control sin imagen, pero con su Id
+                        ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Tag = oRsd["Id"].ToString() + "_" + (pnlContenedor.Controls.Count - 1).ToString();
+
+                        // Si coincide con el catálogo que está seleccionado
+                        if ((idCatalogo) == Convert.ToInt32(oRsd["Id"]))
+                        {
+                            // If no row matches, for example the -1 passed at load, IndiceSeleccionado
+                            // stays 0 and the first catalogue by Orden is chosen.
+                            IndiceSeleccionado = pnlContenedor.Controls.Count - 1;
+                        }
+
+                        // Cargar imagen: una copia, ya que una imagen leída de un stream lo necesita abierto mientras vive
+                        if (File.Exists(GlobalClass.Config.RutaDatos + "\\data\\" + oRsd["Id"].ToString() + "\\logo.jpg"))
+                        {
+                            FileStream oFS = new FileStream(GlobalClass.Config.RutaDatos + "\\data\\" + oRsd["Id"].ToString() + "\\logo.jpg", FileMode.Open, FileAccess.Read);
+                            try
+                            {
+                                System.Drawing.Image Original = System.Drawing.Image.FromStream(oFS);
+                                ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Image = new Bitmap(Original);
+                                Original.Dispose();
+                            }
+                            finally
+                            {
+                                oFS.Close();
+                                oFS.Dispose();
+                            }
+                        }
+                        else
+                        {
+                            FileStream oFS = new FileStream(GlobalClass.Config.RutaApp + "\\images\\blanklogo.jpg", FileMode.Open, FileAccess.Read);
+                            try
+                            {
+                                System.Drawing.Image Original = System.Drawing.Image.FromStream(oFS);
+                                ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Image = new Bitmap(Original);
+                                Original.Dispose();
+                            }
+                            finally
+                            {
+                                oFS.Close();
+                                oFS.Dispose();
+                            }
+                        }
+                    }
+                    catch (Exception)
+                    {
                     }
 
                 }
-                catch (Exception)
-                {
-                }
-
+            }
+            finally
+            {
+                if (oRsd != null) oRsd.Close();
+                cmd.Dispose();
+                conn.Close();
             }
 
-            oRsd.Close();
-            cmd.Dispose();
-            conn.Close();
+            // Sin catálogos no hay ninguno que seleccionar
+            if (pnlContenedor.Controls.Count == 0) return;
 
             // Seleccionar el logo por defecto
             picLogoProveedor.Image = ((PictureBox)pnlContenedor.Controls[IndiceSeleccionado]).Image;
@@ -288,13 +320,19 @@ namespace NewCat
             SQLiteConnection conn = new SQLiteConnection("Data Source=" + GlobalClass.Config.RutaDatos + "\\config.db");
             SQLiteCommand cmd = new SQLiteCommand(null, conn);
             conn.Open();
-            // No WHERE clause, so every row of config gets the new language.
-            cmd.CommandText = "UPDATE config SET Lenguaje=@Lenguaje";
-            cmd.Parameters.AddWithValue("@Lenguaje", GlobalClass.Config.IdLenguaje);
-            cmd.ExecuteNonQuery();
-            cmd.Dispose();
-            conn.Close();
-            conn.Dispose();
+            try
+            {
+                // No WHERE clause, so every row of config gets the new language.
+                cmd.CommandText = "UPDATE config SET Lenguaje=@Lenguaje";
+                cmd.Parameters.AddWithValue("@Lenguaje", GlobalClass.Config.IdLenguaje);
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                cmd.Dispose();
+                conn.Close();
+                conn.Dispose();
+            }
             
             // Replacing the selected item below can raise SelectedIndexChanged again. The flag
             // makes that call return at once, so the update and relabelling run only once per user
@@ -424,7 +462,7 @@ namespace NewCat
         private void picAvance_Click(object sender, EventArgs e)
         {
             // Stepping stops at the last logo and does not wrap around.
-            if (m_IndiceCatalogo == (pnlContenedor.Controls.Count - 1))
+            if (m_IndiceCatalogo >= (pnlContenedor.Controls.Count - 1))
             {
                 return;
             }

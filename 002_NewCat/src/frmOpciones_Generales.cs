@@ -94,8 +94,8 @@ namespace NewCat
         //eventos generales de todos los formularios
         private void frmOpciones_General_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            //aceptar pulsando F9
-            if (e.KeyCode == Keys.F9)
+            //aceptar pulsando F9, mientras el botón esté activo
+            if (e.KeyCode == Keys.F9 && cmdAceptar.Enabled)
             {
                 // The form has KeyPreview set, so it sees F9 and F10 before the focused control
                 // does. Handled stops the key from going further.
@@ -120,6 +120,10 @@ namespace NewCat
         //botones afectan a todo el formulario
         private void cmdAceptar_Click(object sender, EventArgs e)
         {
+            // Copiar's DoEvents lets a second click or F9 through while a new catalogue is copied,
+            // so Aceptar stays off from here on. After a failure it stays off: reopening the
+            // dialog reloads the list, so catalogues already inserted are not inserted again.
+            cmdAceptar.Enabled = false;
             // The in-memory configuration is updated before the database write, so the rest of the
             // application sees the new values right away.
             GlobalClass.Config.NombreAgente = txtNombre_Agente.Text;
@@ -128,196 +132,210 @@ namespace NewCat
             SQLiteConnection cnn = new SQLiteConnection("Data Source=" + GlobalClass.Config.RutaDatos + "\\config.db");
             cnn.Open();
             SQLiteCommand cmd = new SQLiteCommand(null, cnn);
-            // The option is stored as 1 or 0. The UPDATE has no WHERE, so every row in config
-            // receives the values.
-            cmd.CommandText = "UPDATE config SET Nombre_Agente=@nombre, LimpiarFichaAceptar=" + (chkLimpiarFichaAceptar.Checked ? "1" : "0");
-            cmd.Parameters.AddWithValue("@nombre", txtNombre_Agente.Text);
-            cmd.ExecuteNonQuery();
-            cmd.Parameters.Clear();
-
-            // The list position becomes the stored Orden, so after saving the catalogues are
-            // numbered 0 to n-1 in the order shown. Moving items up or down changes nothing in the
-            // database until this loop runs.
-            for (int a = 0; a < lstCatalogos.Items.Count; a++)
+            SQLiteConnection connection = null;
+            SQLiteCommand command = null;
+            try
             {
-
-                typCategoria_Catalogo cat = (typCategoria_Catalogo)lstCatalogos.Items[a];
-                // An Id of -1 marks a catalogue added in this dialog that has no row yet. It gets
-                // a row, folders and databases here. Any other Id is an existing row that only
-                // needs its name and order updated.
-                if (cat.IdCategoria == -1)
-                {
-                    cmd.CommandText = "INSERT INTO Catalogos (Nombre, Orden) VALUES (@nombre, " +
-                        a.ToString() + ")";
-                    cmd.Parameters.AddWithValue("@nombre", cat.Nombre);
-                    cmd.ExecuteNonQuery();
-                    cmd.Parameters.Clear();
-
-                    // last_insert_rowid() is per connection, so it has to run on the same
-                    // connection as the INSERT just above. That gives the new row's Id, which also
-                    // names the catalogue folder under Data.
-                    cmd.CommandText = "SELECT last_insert_rowid() AS Id";
-                    SQLiteDataReader reader = cmd.ExecuteReader();
-                    int Id = -1;
-                    if (reader.Read())
-                        Id = Convert.ToInt32(reader["Id"]);
-                    reader.Close();
-
-                    // hay que crear directorios
-                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id);
-                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id + "\\comm");
-                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id + "\\images");
-                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id + "\\images\\micro");
-                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id + "\\images\\small");
-                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id + "\\images\\mini");
-                    Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id + "\\orders");
-
-                    //copiar los archivos de prototipo
-                    Copiar(GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo,
-                            GlobalClass.Config.RutaDatos + "\\data\\" + Id,
-                            "config.db");
-
-
-                    //config
-                    SQLiteConnection connection = new SQLiteConnection();
-                    SQLiteCommand command = new SQLiteCommand(connection);
-                    connection.ConnectionString = "Data Source=" + Path.Combine(GlobalClass.Config.RutaDatos + "\\data\\" + Id, "config.db");
-                    connection.Open();
-
-                    // Rows are deleted first. Removing the table's sqlite_sequence entry then
-                    // makes AUTOINCREMENT ids start again from 1. VACUUM runs last so the pages
-                    // freed by the deletes are reclaimed and the copied file shrinks.
-                    command.CommandText = "delete from config";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "delete from sqlite_sequence where name = 'Config'";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "VACUUM";
-                    command.ExecuteNonQuery();
-
-                    connection.Close();
-
-                    //clientes
-                    Copiar(GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo,
-                        GlobalClass.Config.RutaDatos + "\\data\\" + Id,
-                        "customers.db");
-
-
-                    // The same connection object is reused for each database file. Its
-                    // ConnectionString can only be changed while it is closed, so each Close above
-                    // has to come before the next assignment.
-                    connection.ConnectionString = "Data Source=" + Path.Combine(GlobalClass.Config.RutaDatos + "\\data\\" + Id, "customers.db");
-                    connection.Open();
-
-                    command.CommandText = "delete from clientes";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "delete from sqlite_sequence where name = 'Clientes'";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "VACUUM";
-                    command.ExecuteNonQuery();
-
-                    connection.Close();
-
-
-                    //pedidos
-                    Copiar(GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo,
-                        GlobalClass.Config.RutaDatos + "\\data\\" + Id,
-                        "orders.db");
-
-
-                    connection.ConnectionString = "Data Source=" + Path.Combine(GlobalClass.Config.RutaDatos + "\\data\\" + Id, "orders.db");
-                    connection.Open();
-
-                    command.CommandText = "delete from pedidos";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "delete from pedidos_lineas";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "delete from sqlite_sequence where name = 'Pedidos'";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "delete from sqlite_sequence where name = 'Pedidos_Lineas'";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "VACUUM";
-                    command.ExecuteNonQuery();
-
-                    connection.Close();
-
-
-                    //productos
-                    Copiar(GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo,
-                        GlobalClass.Config.RutaDatos + "\\data\\" + Id,
-                        "products.db");
-
-                    connection.ConnectionString = "Data Source=" + Path.Combine(GlobalClass.Config.RutaDatos + "\\data\\" + Id, "products.db");
-                    connection.Open();
-
-                    // Every products table and its sqlite_sequence entry are cleared, so no ids
-                    // carry over from the template catalogue.
-                    command.CommandText = "delete from articulos";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "delete from categorias";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "delete from categorias_paginas";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "delete from paginas";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "delete from paginas_articulos";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "delete from paginas_fotos";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "delete from paginas_fotos_download";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "delete from sqlite_sequence where name = 'Articulos'";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "delete from sqlite_sequence where name = 'Categorias'";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "delete from sqlite_sequence where name = 'Categorias_Paginas'";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "delete from sqlite_sequence where name = 'Paginas'";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "delete from sqlite_sequence where name = 'Paginas_Articulos'";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "delete from sqlite_sequence where name = 'Paginas_Fotos'";
-                    command.ExecuteNonQuery();
-                    command.CommandText = "delete from sqlite_sequence where name = 'Paginas_Fotos_Download'";
-                    command.ExecuteNonQuery();
-
-                    command.CommandText = "VACUUM";
-                    command.ExecuteNonQuery();
-
-                    connection.Close();
-
-                    //preview
-                    Copiar(GlobalClass.Config.RutaDatos +
-                            "\\data\\" + GlobalClass.Config.IdCatalogo,
-                            GlobalClass.Config.RutaDatos + "\\data\\" + Id,
-                            "preview.html");
-
-                }
-                else
-                {
-                    cmd.CommandText = "UPDATE Catalogos SET Nombre=@nombre, Orden=" + a.ToString() +
-                        " WHERE Id=" + cat.IdCategoria;
-                    cmd.Parameters.AddWithValue("@nombre", cat.Nombre);
-                    cmd.ExecuteNonQuery();
-                    cmd.Parameters.Clear();
-                }
-            }
-
-            // Removals queued by cmdDelCat are applied only now, after inserts and updates.
-            // Cancelling the dialog therefore leaves every catalogue and folder untouched.
-            for (int a = 0; a < lstCatalogosEliminar.Items.Count; a++)
-            {
-                cmd.CommandText = "DELETE FROM Catalogos WHERE Id=" + lstCatalogosEliminar.Items[a];
+                // The option is stored as 1 or 0. The UPDATE has no WHERE, so every row in config
+                // receives the values.
+                cmd.CommandText = "UPDATE config SET Nombre_Agente=@nombre, LimpiarFichaAceptar=" + (chkLimpiarFichaAceptar.Checked ? "1" : "0");
+                cmd.Parameters.AddWithValue("@nombre", txtNombre_Agente.Text);
                 cmd.ExecuteNonQuery();
-                // Directory.Delete with true removes the whole catalogue folder, including its
-                // databases and images. The Exists check avoids an exception when the folder is
-                // absent.
-                if (Directory.Exists(GlobalClass.Config.RutaDatos + "\\data\\" + lstCatalogosEliminar.Items[a]))
-                    Directory.Delete(GlobalClass.Config.RutaDatos + "\\data\\" + lstCatalogosEliminar.Items[a], true);                
-            }
+                cmd.Parameters.Clear();
 
-            cmd.Dispose();
-            cnn.Close();
-            cnn.Dispose();
+                // The list position becomes the stored Orden, so after saving the catalogues are
+                // numbered 0 to n-1 in the order shown. Moving items up or down changes nothing in the
+                // database until this loop runs.
+                for (int a = 0; a < lstCatalogos.Items.Count; a++)
+                {
+
+                    typCategoria_Catalogo cat = (typCategoria_Catalogo)lstCatalogos.Items[a];
+                    // An Id of -1 marks a catalogue added in this dialog that has no row yet. It gets
+                    // a row, folders and databases here. Any other Id is an existing row that only
+                    // needs its name and order updated.
+                    if (cat.IdCategoria == -1)
+                    {
+                        cmd.CommandText = "INSERT INTO Catalogos (Nombre, Orden) VALUES (@nombre, " +
+                            a.ToString() + ")";
+                        cmd.Parameters.AddWithValue("@nombre", cat.Nombre);
+                        cmd.ExecuteNonQuery();
+                        cmd.Parameters.Clear();
+
+                        // last_insert_rowid() is per connection, so it has to run on the same
+                        // connection as the INSERT just above. That gives the new row's Id, which also
+                        // names the catalogue folder under Data.
+                        cmd.CommandText = "SELECT last_insert_rowid() AS Id";
+                        SQLiteDataReader reader = cmd.ExecuteReader();
+                        int Id = -1;
+                        if (reader.Read())
+                            Id = Convert.ToInt32(reader["Id"]);
+                        reader.Close();
+
+                        // hay que crear directorios
+                        Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id);
+                        Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id + "\\comm");
+                        Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id + "\\images");
+                        Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id + "\\images\\micro");
+                        Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id + "\\images\\small");
+                        Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id + "\\images\\mini");
+                        Directory.CreateDirectory(GlobalClass.Config.RutaDatos + "\\data\\" + Id + "\\orders");
+
+                        //copiar los archivos de prototipo
+                        Copiar(GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo,
+                                GlobalClass.Config.RutaDatos + "\\data\\" + Id,
+                                "config.db");
+
+
+                        //config
+                        connection = new SQLiteConnection();
+                        command = new SQLiteCommand(connection);
+                        connection.ConnectionString = "Data Source=" + Path.Combine(GlobalClass.Config.RutaDatos + "\\data\\" + Id, "config.db");
+                        connection.Open();
+
+                        // Rows are deleted first. Removing the table's sqlite_sequence entry then
+                        // makes AUTOINCREMENT ids start again from 1. VACUUM runs last so the pages
+                        // freed by the deletes are reclaimed and the copied file shrinks.
+                        command.CommandText = "delete from config";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "delete from sqlite_sequence where name = 'Config'";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "VACUUM";
+                        command.ExecuteNonQuery();
+
+                        connection.Close();
+
+                        //clientes
+                        Copiar(GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo,
+                            GlobalClass.Config.RutaDatos + "\\data\\" + Id,
+                            "customers.db");
+
+
+                        // The same connection object is reused for each database file. Its
+                        // ConnectionString can only be changed while it is closed, so each Close above
+                        // has to come before the next assignment.
+                        connection.ConnectionString = "Data Source=" + Path.Combine(GlobalClass.Config.RutaDatos + "\\data\\" + Id, "customers.db");
+                        connection.Open();
+
+                        command.CommandText = "delete from clientes";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "delete from sqlite_sequence where name = 'Clientes'";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "VACUUM";
+                        command.ExecuteNonQuery();
+
+                        connection.Close();
+
+
+                        //pedidos
+                        Copiar(GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo,
+                            GlobalClass.Config.RutaDatos + "\\data\\" + Id,
+                            "orders.db");
+
+
+                        connection.ConnectionString = "Data Source=" + Path.Combine(GlobalClass.Config.RutaDatos + "\\data\\" + Id, "orders.db");
+                        connection.Open();
+
+                        command.CommandText = "delete from pedidos";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "delete from pedidos_lineas";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "delete from sqlite_sequence where name = 'Pedidos'";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "delete from sqlite_sequence where name = 'Pedidos_Lineas'";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "VACUUM";
+                        command.ExecuteNonQuery();
+
+                        connection.Close();
+
+
+                        //productos
+                        Copiar(GlobalClass.Config.RutaDatos + "\\data\\" + GlobalClass.Config.IdCatalogo,
+                            GlobalClass.Config.RutaDatos + "\\data\\" + Id,
+                            "products.db");
+
+                        connection.ConnectionString = "Data Source=" + Path.Combine(GlobalClass.Config.RutaDatos + "\\data\\" + Id, "products.db");
+                        connection.Open();
+
+                        // Every products table and its sqlite_sequence entry are cleared, so no ids
+                        // carry over from the template catalogue.
+                        command.CommandText = "delete from articulos";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "delete from categorias";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "delete from categorias_paginas";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "delete from paginas";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "delete from paginas_articulos";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "delete from paginas_fotos";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "delete from paginas_fotos_download";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "delete from sqlite_sequence where name = 'Articulos'";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "delete from sqlite_sequence where name = 'Categorias'";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "delete from sqlite_sequence where name = 'Categorias_Paginas'";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "delete from sqlite_sequence where name = 'Paginas'";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "delete from sqlite_sequence where name = 'Paginas_Articulos'";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "delete from sqlite_sequence where name = 'Paginas_Fotos'";
+                        command.ExecuteNonQuery();
+                        command.CommandText = "delete from sqlite_sequence where name = 'Paginas_Fotos_Download'";
+                        command.ExecuteNonQuery();
+
+                        command.CommandText = "VACUUM";
+                        command.ExecuteNonQuery();
+
+                        connection.Close();
+
+                        //preview
+                        Copiar(GlobalClass.Config.RutaDatos +
+                                "\\data\\" + GlobalClass.Config.IdCatalogo,
+                                GlobalClass.Config.RutaDatos + "\\data\\" + Id,
+                                "preview.html");
+
+                    }
+                    else
+                    {
+                        cmd.CommandText = "UPDATE Catalogos SET Nombre=@nombre, Orden=" + a.ToString() +
+                            " WHERE Id=" + cat.IdCategoria;
+                        cmd.Parameters.AddWithValue("@nombre", cat.Nombre);
+                        cmd.ExecuteNonQuery();
+                        cmd.Parameters.Clear();
+                    }
+                }
+
+                // Removals queued by cmdDelCat are applied only now, after inserts and updates.
+                // Cancelling the dialog therefore leaves every catalogue and folder untouched.
+                for (int a = 0; a < lstCatalogosEliminar.Items.Count; a++)
+                {
+                    cmd.CommandText = "DELETE FROM Catalogos WHERE Id=" + lstCatalogosEliminar.Items[a];
+                    cmd.ExecuteNonQuery();
+                    // Directory.Delete with true removes the whole catalogue folder, including its
+                    // databases and images. The Exists check avoids an exception when the folder is
+                    // absent.
+                    if (Directory.Exists(GlobalClass.Config.RutaDatos + "\\data\\" + lstCatalogosEliminar.Items[a]))
+                        Directory.Delete(GlobalClass.Config.RutaDatos + "\\data\\" + lstCatalogosEliminar.Items[a], true);                
+                }
+            }
+            finally
+            {
+                // Whatever step failed, the databases are closed.
+                if (connection != null)
+                {
+                    command.Dispose();
+                    connection.Close();
+                    connection.Dispose();
+                }
+                cmd.Dispose();
+                cnn.Close();
+                cnn.Dispose();
+            }
 
             this.Close();
         }
@@ -375,6 +393,7 @@ namespace NewCat
                             GlobalClass.Config.TituloAplicacion,
                             System.Windows.Forms.MessageBoxButtons.OK,
                             System.Windows.Forms.MessageBoxIcon.Error);
+                        cambio.Dispose();
                         return;
                     }
                 }
@@ -412,6 +431,7 @@ namespace NewCat
                             GlobalClass.Config.TituloAplicacion,
                             System.Windows.Forms.MessageBoxButtons.OK,
                             System.Windows.Forms.MessageBoxIcon.Error);
+                        cambio.Dispose();
                         return;
                     }
                 }

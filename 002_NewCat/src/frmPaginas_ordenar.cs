@@ -522,8 +522,8 @@ namespace NewCat
                     }
                     
                     // Scrolls so the topmost moved row shows whenever it lies above or past the
-                    // visible rows.
-                    if (intPrimaDesplazamiento < grdPaginas.FirstDisplayedScrollingRowIndex || grdPaginas.DisplayedRowCount(false) + grdPaginas.FirstDisplayedScrollingRowIndex <  intPrimaDesplazamiento)  {
+                    // visible rows. With nothing moved it is still Int32.MaxValue, and nothing scrolls.
+                    if (intPrimaDesplazamiento != Int32.MaxValue && (intPrimaDesplazamiento < grdPaginas.FirstDisplayedScrollingRowIndex || grdPaginas.DisplayedRowCount(false) + grdPaginas.FirstDisplayedScrollingRowIndex <= intPrimaDesplazamiento))  {
                         grdPaginas.FirstDisplayedScrollingRowIndex = intPrimaDesplazamiento;
                     }
                 }

@@ -240,30 +240,36 @@ namespace NewCat
 				{
 					SQLiteConnection c = new SQLiteConnection("Data Source=" + L.Config.RutaDatos + "\\data\\"+ L.Config.IdCatalogo + "\\products.db");
 					SQLiteCommand cmdb = new SQLiteCommand("", c);
-					c.Open();
-
-					cmdb.CommandText = "SELECT IdPagina FROM Paginas_Articulos WHERE IdArticulo=@IdArticulo";
-					cmdb.Parameters.AddWithValue("@IdArticulo", frm.Id);
-					SQLiteDataReader r = cmdb.ExecuteReader();
-					if (r.Read())
+					SQLiteDataReader r = null;
+					try
 					{
-						frmAmpliada frmDestino = new frmAmpliada();
-						frmDestino.Pedido = Pedido;
-						frmDestino.Id = r.GetInt32(0).ToString();
-						frmDestino.IntervaloMostrar = NuevaRejilla.IntervaloMostrar;
-						frmDestino.Referencia = "";
-						frmDestino.IncluirAgotados = cmdIncluirAgotados.Tag.ToString().Equals("1");
-						frmDestino.Configuracion = L.Config;
-						frmDestino.ShowDialog();
-						Pedido = frmDestino.Pedido;
-						cmdVerPedido.Enabled = Pedido == 0 ? false : true;
-						frmDestino.Dispose();
-					}
-					else
-						MessageBox.Show(L.Config.TraduccionIdioma[189], L.Config.TituloAplicacion, MessageBoxButtons.OK, MessageBoxIcon.Information);
+						c.Open();
 
-					r.Close();
-					c.Close();
+						cmdb.CommandText = "SELECT IdPagina FROM Paginas_Articulos WHERE IdArticulo=@IdArticulo";
+						cmdb.Parameters.AddWithValue("@IdArticulo", frm.Id);
+						r = cmdb.ExecuteReader();
+						if (r.Read())
+						{
+							frmAmpliada frmDestino = new frmAmpliada();
+							frmDestino.Pedido = Pedido;
+							frmDestino.Id = r.GetInt32(0).ToString();
+							frmDestino.IntervaloMostrar = NuevaRejilla.IntervaloMostrar;
+							frmDestino.Referencia = "";
+							frmDestino.IncluirAgotados = cmdIncluirAgotados.Tag.ToString().Equals("1");
+							frmDestino.Configuracion = L.Config;
+							frmDestino.ShowDialog();
+							Pedido = frmDestino.Pedido;
+							cmdVerPedido.Enabled = Pedido == 0 ? false : true;
+							frmDestino.Dispose();
+						}
+						else
+							MessageBox.Show(L.Config.TraduccionIdioma[189], L.Config.TituloAplicacion, MessageBoxButtons.OK, MessageBoxIcon.Information);
+					}
+					finally
+					{
+						if (r != null) r.Close();
+						c.Close();
+					}
 				}
 				else
 					fRepetir = false;
@@ -365,17 +371,28 @@ namespace NewCat
 		{
 			SQLiteConnection conn1 = new SQLiteConnection("Data Source=" + L.Config.RutaDatos + "\\data\\" + L.Config.IdCatalogo + "\\orders.db");
 			SQLiteCommand cmd = new SQLiteCommand("", conn1);
-			conn1.Open();
-			cmd.CommandText="SELECT * FROM Pedidos_Lineas WHERE IdPedido=" + Pedido.ToString();
-			SQLiteDataReader myReader1 = cmd.ExecuteReader();
-			bool fHayDatos = myReader1.Read();
-			myReader1.Close();
-			if (!fHayDatos)
+			try
 			{
-				cmd.CommandText = "DELETE FROM Pedidos WHERE Id=" + Pedido.ToString();
-				cmd.ExecuteNonQuery();
+				conn1.Open();
+				cmd.CommandText="SELECT * FROM Pedidos_Lineas WHERE IdPedido=" + Pedido.ToString();
+				SQLiteDataReader myReader1 = cmd.ExecuteReader();
+				bool fHayDatos = myReader1.Read();
+				myReader1.Close();
+				if (!fHayDatos)
+				{
+					cmd.CommandText = "DELETE FROM Pedidos WHERE Id=" + Pedido.ToString();
+					cmd.ExecuteNonQuery();
+				}
 			}
-			conn1.Close();
+			catch (Exception)
+			{
+				// The empty order is only tidied away: a missing or locked orders.db must not
+				// stop the window closing.
+			}
+			finally
+			{
+				conn1.Close();
+			}
 		}
 
 		void NuevaRejilla_OnButtonClick(object sender, MyControlEventArgs args)

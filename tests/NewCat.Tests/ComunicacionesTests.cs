@@ -14,7 +14,7 @@ namespace NewCat.Tests
     /// (Debian's pyftpdlib) and through a CD folder.</summary>
     public class ComunicacionesTests : IDisposable
     {
-        readonly string ftp = Path.Combine(Path.GetTempPath(), "ftp_newcat");
+        readonly string ftp = Path.Combine(Path.GetTempPath(), "ftp_newcat"), cd = Path.Combine(Path.GetTempPath(), "cd_newcat");
         Process servidor;
         int puerto;
 
@@ -26,6 +26,8 @@ namespace NewCat.Tests
             Datos.Sql("data/2/config.db", "UPDATE Config SET EsCentral=0");
             if (Directory.Exists(ftp)) Directory.Delete(ftp, true);
             Directory.CreateDirectory(ftp + "/catalogo");
+            if (Directory.Exists(cd)) Directory.Delete(cd, true);
+            Directory.CreateDirectory(cd);
         }
 
         public void Dispose()
@@ -112,6 +114,33 @@ namespace NewCat.Tests
             Assert.DoesNotContain(Tamanos, d => File.Exists(Datos.Ruta("images/" + d + "2.jpg", 2)));
         }
 
+        /// <summary>Clicks the button, and once more as soon as the run lists its first file; returns the messages shown.</summary>
+        static string[] DosClics(Form f, string boton)
+        {
+            bool otro = true;
+            DataGridView g = Datos.Campo<DataGridView>(f, "grdNotificaciones");
+            g.RowsAdded += (s, e) => { if (otro) { otro = false; Datos.Campo<Button>(f, boton).PerformClick(); } };
+            return Dialogos.Responder(() => Datos.Campo<Button>(f, boton).PerformClick()).ToArray();
+        }
+
+        [Fact]
+        public void UnSegundoClicDuranteElEnvioOLaRecepcion_NoLosRepite_YUnaFotoQueFaltaCierraLasBases()
+        {
+            Arrancar();
+            Foto(1, "20240101000000");
+            Catalogo(1);
+            using (var f = new frmComunicaciones_Manager()) { f.Show(); Assert.Equal(new[] { GlobalClass.Config.TraduccionIdioma[6] }, DosClics(f, "cmdEnviar")); }
+            Catalogo(2);
+            using (var f = new frmComunicaciones_Viewer()) { f.Show(); Assert.Equal(new[] { GlobalClass.Config.TraduccionIdioma[6] }, DosClics(f, "cmdRecibir")); }
+            Assert.True(Tiene(2, "1.jpg"));
+
+            File.Delete(ftp + "/catalogo/1.jpg");
+            Datos.Sql("data/2/products.db", "DELETE FROM Paginas_Fotos");
+            Tuple<string, string[]> recepcion = null;
+            Assert.Equal(0, Datos.Abiertas(() => recepcion = Recibir()));
+            Assert.StartsWith(GlobalClass.Config.TraduccionIdioma[264] + "\n", recepcion.Item1);
+        }
+
         [Fact]
         public void Enviar_ConLaClaveMala_DaElErrorYNoMarcaNada()
         {
@@ -124,30 +153,41 @@ namespace NewCat.Tests
             Assert.Empty(Directory.GetFileSystemEntries(ftp + "/catalogo"));
         }
 
+        /// <summary>Picks the CD folder in the window's folder dialog and clicks the button.</summary>
+        Tuple<string, string[]> CD(Form f, string boton)
+        {
+            f.Show();
+            Datos.Campo<FolderBrowserDialog>(f, "folderBrowserDialog1").SelectedPath = cd;
+            return Pulsar(f, boton, d => { d.DialogResult = DialogResult.OK; });
+        }
+
         [Fact]
         public void CrearEImportarCD_EnOtroCatalogo_YRechazaUnaCarpetaConDatos()
         {
             Foto(1, "20240101000000");
-            string cd = Path.Combine(Path.GetTempPath(), "cd_newcat");
-            if (Directory.Exists(cd)) Directory.Delete(cd, true);
-            Directory.CreateDirectory(cd);
-            Action<Form> elegir = d => { d.DialogResult = DialogResult.OK; };
             GlobalClass.Config.IdCatalogo = 1;
             using (var f = new frmComunicaciones_Manager())
             {
-                f.Show();
-                Datos.Campo<FolderBrowserDialog>(f, "folderBrowserDialog1").SelectedPath = cd;
-                Assert.Equal(GlobalClass.Config.TraduccionIdioma[6], Pulsar(f, "cmdCrearCD_Click", elegir).Item1);
-                Assert.Equal(GlobalClass.Config.TraduccionIdioma[243], Pulsar(f, "cmdCrearCD_Click", elegir).Item1);
+                Assert.Equal(GlobalClass.Config.TraduccionIdioma[6], CD(f, "cmdCrearCD_Click").Item1);
+                Assert.Equal(GlobalClass.Config.TraduccionIdioma[243], CD(f, "cmdCrearCD_Click").Item1);
             }
             GlobalClass.Config.IdCatalogo = 2;
-            using (var f = new frmComunicaciones_Viewer())
-            {
-                f.Show();
-                Datos.Campo<FolderBrowserDialog>(f, "folderBrowserDialog1").SelectedPath = cd;
-                Assert.Equal(GlobalClass.Config.TraduccionIdioma[6], Pulsar(f, "cmdImportarCD_Click", elegir).Item1);
-            }
+            using (var f = new frmComunicaciones_Viewer()) Assert.Equal(GlobalClass.Config.TraduccionIdioma[6], CD(f, "cmdImportarCD_Click").Item1);
             Assert.True(Tiene(2, "1.jpg"));
+            Assert.Equal(1L, Datos.Sql("data/2/products.db", "SELECT COUNT(*) FROM Paginas"));
+        }
+
+        [Fact]
+        public void CrearEImportarCD_SinPreviewNiFotos()
+        {
+            File.Delete(Datos.Ruta("preview.html"));
+            GlobalClass.Config.IdCatalogo = 1;
+            using (var f = new frmComunicaciones_Manager()) Assert.Equal(new[] { "+products.db" }, CD(f, "cmdCrearCD_Click").Item2);
+            Directory.Delete(cd + "/images");
+            Datos.Sql("data/1/products.db", "INSERT INTO Paginas (Id) VALUES (5)");
+            File.Copy(Datos.Ruta("products.db"), cd + "/products.db", true);
+            GlobalClass.Config.IdCatalogo = 2;
+            using (var f = new frmComunicaciones_Viewer()) Assert.Equal(GlobalClass.Config.TraduccionIdioma[6], CD(f, "cmdImportarCD_Click").Item1);
             Assert.Equal(1L, Datos.Sql("data/2/products.db", "SELECT COUNT(*) FROM Paginas"));
         }
     }

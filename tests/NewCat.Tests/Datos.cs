@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Data.SQLite;
+using System.Linq;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
@@ -59,6 +62,16 @@ namespace NewCat.Tests
                 cnn.Open();
                 return cmd.ExecuteScalar();
             }
+        }
+
+        /// <summary>Runs the action; returns how many of the SQLite connections it opened it left open.</summary>
+        public static int Abiertas(Action accion)
+        {
+            var abiertas = new List<SQLiteConnection>();
+            SQLiteConnectionEventHandler h = (s, e) => { if (e.EventType == SQLiteConnectionEventType.Opened) abiertas.Add((SQLiteConnection)s); };
+            SQLiteConnection.Changed += h;
+            try { accion(); } finally { SQLiteConnection.Changed -= h; }
+            return abiertas.Count(c => c.State == ConnectionState.Open);
         }
 
         /// <summary>A private field of a form (its controls).</summary>

@@ -82,6 +82,24 @@ namespace NewCat.Tests
         }
 
         [Fact]
+        public void Lista_ConUnLogoDanado_YSinCatalogos_SigueRecorriendose()
+        {
+            frmMenu f = Menu();
+            File.WriteAllText(Datos.Ruta("logo.jpg", 3), "no es una imagen");
+            Datos.Llamar(f, "CargarCatalogos", 3);
+            Assert.Equal(new[] { 1, 3, 2 }, Ids(f));
+            Assert.Equal(3, GlobalClass.Config.IdCatalogo);
+            Datos.Llamar(f, "picAvance_Click");
+            Assert.Equal(2, GlobalClass.Config.IdCatalogo);
+
+            Datos.Sql("config.db", "DELETE FROM Catalogos");
+            Datos.Llamar(f, "CargarCatalogos", 2);
+            Assert.Empty(Datos.Campo<Panel>(f, "pnlContenedor").Controls);
+            Datos.Llamar(f, "picAvance_Click");
+            Assert.Null(Datos.Campo<PictureBox>(f, "picLogoProveedor").Image);
+        }
+
+        [Fact]
         public void Idioma_SeGuardaEnConfigDb_YRotulaElMenu()
         {
             var f = new frmMenu();

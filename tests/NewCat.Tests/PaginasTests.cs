@@ -130,6 +130,21 @@ namespace NewCat.Tests
         }
 
         [Fact]
+        public void Ordenar_UnaFlechaSinPaginas_NoMueveNada()
+        {
+            var f = new frmPaginas_Ordenar();
+            f.Show();
+            DataGridView g = Datos.Campo<DataGridView>(f, "grdPaginas");
+            int primera = g.FirstDisplayedScrollingRowIndex;
+            var t = new Timer { Interval = 200 };
+            t.Tick += (s, e) => { t.Stop(); Datos.Llamar(f, "cmdDerecha_MouseUp", null, null); };
+            t.Start();
+            Datos.Llamar(f, "cmdDerecha_MouseDown", null, null);
+            Assert.Equal(primera, g.FirstDisplayedScrollingRowIndex);
+            f.Close();
+        }
+
+        [Fact]
         public void Categorias_RechazanUnNombreRepetido()
         {
             Datos.Sql(Db, "DELETE FROM Categorias");
