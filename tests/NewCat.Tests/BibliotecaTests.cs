@@ -1,13 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using MeldeDex;
 using RALLAVIO;
 using Xunit;
 
 namespace NewCat.Tests
 {
-    /// <summary>The library part: configuration, image sizes, the article search and the enlarged page.</summary>
+    /// <summary>The library part: configuration, image sizes, the article search, the enlarged page and the text box.</summary>
     public class BibliotecaTests
     {
         public BibliotecaTests()
@@ -115,6 +119,62 @@ namespace NewCat.Tests
             Assert.Equal(Color.Red, g.Rows[1].Cells["Referencia"].Style.ForeColor);
             Assert.Equal(1, g.CurrentCell.RowIndex);
             form.Close();
+        }
+
+        /// <summary>A price box as frmArticulos has them, but with three decimals.</summary>
+        static RALLAVIOText Caja(Form f)
+        {
+            var t = new RALLAVIOText { Configuracion = GlobalClass.Config, AceptaDecimales = true, Posic_Decimales = 3 };
+            f.Controls.Add(t);
+            return t;
+        }
+
+        [Fact]
+        public void RALLAVIOText_AlSalir_ConservaLosTresDecimales()
+        {
+            using (var f = new Form())
+            {
+                RALLAVIOText t = Caja(f);
+                t.Text = 1.234m.ToString();
+                Datos.Llamar(t, "OnLeave", EventArgs.Empty);
+                Assert.Equal(1.234m.ToString("N3"), t.Text);
+            }
+        }
+
+        [Fact]
+        public void RALLAVIOText_UnMenosSolo_SaleSinFallar_YAlValidarSeAvisaYSeBorra()
+        {
+            using (var f = new Form())
+            {
+                RALLAVIOText t = Caja(f);
+                t.Text = "-";
+                Datos.Llamar(t, "OnLeave", EventArgs.Empty);
+                Assert.Equal("-", t.Text);
+                Assert.Equal(new[] { GlobalClass.Config.TraduccionIdioma[40] }, Dialogos.Responder(() => Datos.Llamar(t, "OnValidating", new CancelEventArgs())));
+                Assert.Equal("", t.Text);
+            }
+        }
+
+        [Theory]
+        [InlineData("OnKeyPress")]
+        [InlineData("OnKeyDown")]
+        [InlineData("OnKeyUp")]
+        [InlineData("OnValidating")]
+        public void RALLAVIOText_SusEventosLleganASusSuscriptores(string metodo)
+        {
+            using (var f = new Form())
+            {
+                RALLAVIOText t = Caja(f);
+                var avisos = new List<string>();
+                t.KeyPress += (s, e) => avisos.Add("OnKeyPress");
+                t.KeyDown += (s, e) => avisos.Add("OnKeyDown");
+                t.KeyUp += (s, e) => avisos.Add("OnKeyUp");
+                t.Validating += (s, e) => avisos.Add("OnValidating");
+                EventArgs a = metodo == "OnKeyPress" ? new KeyPressEventArgs('5') : metodo == "OnValidating" ? new CancelEventArgs() : (EventArgs)new KeyEventArgs(Keys.D5);
+                Datos.Llamar(t, metodo, a);
+                Assert.Equal(new[] { metodo }, avisos);
+                Assert.False(a is KeyEventArgs && ((KeyEventArgs)a).Handled);
+            }
         }
     }
 }

@@ -190,9 +190,8 @@ namespace MeldeDex
 
         public void SetDecimalText(decimal value)
         {
-            // Always shows two decimals in the current culture's number format, whatever
-            // Posic_Decimales is.
-            this.Text = value.ToString("N2");
+            // Shows Posic_Decimales decimals in the current culture's number format.
+            this.Text = value.ToString("N" + m_Decimals);
         }
 
         /// <summary>
@@ -351,7 +350,7 @@ namespace MeldeDex
                     e.Handled = true;
                 }
             }
-
+            base.OnKeyPress(e);
         }
         
         protected override void OnLeave(EventArgs e)
@@ -388,23 +387,25 @@ namespace MeldeDex
                                 lsRetVal = "0";
                             }
 
-                            // Formats with two decimals in the current culture, then pads with
-                            // zeros up to Posic_Decimales. For example, with 3 decimals "5"
-                            // becomes "5,00", then "5,000". When Posic_Decimales is below 2, the
-                            // negative pad count throws, the exception is swallowed, and the
-                            // two-decimal text stays.
-                            this.Text = Convert.ToDecimal(lsRetVal).ToString("N2");
-
-                            if (this.Text.IndexOf(m_SeparadorDecimal) < 0)
+                            // Formats with Posic_Decimales decimals in the current culture. For
+                            // example, with 3 decimals "5" becomes "5,000". Text that is not a
+                            // number, such as a lone "-", is left for OnValidating to report.
+                            decimal lnValor;
+                            if (decimal.TryParse(lsRetVal, out lnValor))
                             {
-                                this.Text = this.Text + m_SeparadorDecimal + new string('0', m_Decimals);
-                            }
+                                this.Text = lnValor.ToString("N" + m_Decimals);
 
-                            try
-                            {
-                                this.Text = this.Text + new string('0', m_Decimals - this.Text.Substring(this.Text.IndexOf(m_SeparadorDecimal) + 1).Length);
+                                if (this.Text.IndexOf(m_SeparadorDecimal) < 0)
+                                {
+                                    this.Text = this.Text + m_SeparadorDecimal + new string('0', m_Decimals);
+                                }
+
+                                try
+                                {
+                                    this.Text = this.Text + new string('0', m_Decimals - this.Text.Substring(this.Text.IndexOf(m_SeparadorDecimal) + 1).Length);
+                                }
+                                catch { }
                             }
-                            catch { }
                         }
                     }
                 }
@@ -468,6 +469,7 @@ namespace MeldeDex
                 }
                 SendKeys.Send("+{tab}");
             }
+            base.OnKeyDown(e);
         }
 
         protected override void OnKeyUp(KeyEventArgs e)
@@ -491,9 +493,9 @@ namespace MeldeDex
                     iLinea = this.GetFirstCharIndexFromLine(iLinea);
                     this.SelectionStart = iLinea + offsetFromLineStart;
                 }
+                e.Handled = true;
             }
-            e.Handled = true;
-
+            base.OnKeyUp(e);
         }
 
         protected override void OnValidating(System.ComponentModel.CancelEventArgs e)
@@ -511,6 +513,7 @@ namespace MeldeDex
                     this.Text = "";
                 }
             }
+            base.OnValidating(e);
         }
 
     }
