@@ -121,6 +121,17 @@ namespace NewCat.Tests
             form.Close();
         }
 
+        [Fact]
+        public void BuscarArticulos_MasCamposQueTitulos_UnaColumnaPorTituloYElId()
+        {
+            Articulos();
+            var f = new frmBuscar_Articulos { Configuracion = GlobalClass.Config, Titulos = "Ref", Campos = "Referencia,Nombre", Anchos = "100", Campo_Busqueda1 = 0, Campo_Busqueda2 = 1, Campo_Orden = 1 };
+            f.Show();
+            Assert.Equal(new[] { "A1" }, Buscar(f, "", "camion"));
+            Datos.Llamar(f, "cmdAceptar_Click");
+            Assert.Equal(1, f.Id);
+        }
+
         /// <summary>A price box as frmArticulos has them, but with three decimals.</summary>
         static RALLAVIOText Caja(Form f)
         {

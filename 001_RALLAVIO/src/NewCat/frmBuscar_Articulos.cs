@@ -51,7 +51,8 @@ namespace NewCat
             cmdLocalizar.Text = m_Configuracion.TraduccionIdioma[85];
 
             // Titulos, Campos and Anchos are comma-separated and positionally aligned. Campos
-            // needs at least as many entries as Titulos. Each width must parse as an Int16.
+            // needs at least as many entries as Titulos; the fields past them can still be
+            // searched or sorted on, but get no column. Each width must parse as an Int16.
             Array_Titulos = Titulos.Split(',');
             Array_Campos = Campos.Split(',');
             Array_Anchos = Anchos.Split(',');
@@ -215,15 +216,15 @@ namespace NewCat
             }
 
             strSQL = "SELECT ";
-            // The column order here must match the grid columns built in Load, with Id last.
-            // IFNULL turns nulls into empty strings for the grid.
-            for (int x = 0; x < Array_Campos.Length; x++) strSQL += "IFNULL(" + Array_Campos[x] + ",'') AS " + Array_Campos[x] + ", ";
+            // The column order here must match the grid columns built in Load, one field per
+            // title, with Id last. IFNULL turns nulls into empty strings for the grid.
+            for (int x = 0; x < Array_Titulos.Length; x++) strSQL += "IFNULL(" + Array_Campos[x] + ",'') AS " + Array_Campos[x] + ", ";
             strSQL += "Id";
-            // The second field is lowercased and stripped of the five accented vowels, so it can
-            // be compared with the text passed through QuitarTildes. The first field is compared
-            // without that step.
+            // The second field is lowercased and stripped of the five accented vowels, small and
+            // capital (LOWER leaves the capitals), so it can be compared with the text passed
+            // through QuitarTildes. The first field is compared without that step.
             strSQL += " FROM Articulos WHERE IFNULL(" + Array_Campos[Campo_Busqueda1] + ",'') LIKE '%' || @Campo1 || " +
-                "'%' AND REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(LOWER(IFNULL(" + Array_Campos[Campo_Busqueda2] + ",'')),'á','a'),'é','e'),'í','i'),'ó','o'),'ú','u') LIKE '%' || @Campo2 || " +
+                "'%' AND REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(LOWER(IFNULL(" + Array_Campos[Campo_Busqueda2] + ",'')),'á','a'),'é','e'),'í','i'),'ó','o'),'ú','u'),'Á','a'),'É','e'),'Í','i'),'Ó','o'),'Ú','u') LIKE '%' || @Campo2 || " +
                 "'%' " + 
                 (chkBaja.Checked ? " AND Baja=1" : "") +
                 (filtroTodas ? " AND Id NOT IN (SELECT IdArticulo FROM Paginas_Articulos)" : "") + 
@@ -240,21 +241,27 @@ namespace NewCat
             grdArticulos.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
             grdArticulos.SuspendLayout();
             grdArticulos.Rows.Clear();
-            cnn.Open();
-            System.Data.SQLite.SQLiteDataReader reader = cmd.ExecuteReader();
-            while (reader.Read())
+            System.Data.SQLite.SQLiteDataReader reader = null;
+            try
             {
-                grdArticulos.Rows.Add();
-                // Reader field x is written to grid column x. This relies on the SELECT order, so
-                // the hidden Id column is filled from the last field.
-                for (int x = 0; x < reader.FieldCount; x++) grdArticulos.Rows[grdArticulos.Rows.Count - 1].Cells[x].Value = reader[x].ToString();
+                cnn.Open();
+                reader = cmd.ExecuteReader();
+                while (reader.Read())
+                {
+                    grdArticulos.Rows.Add();
+                    // Reader field x is written to grid column x. This relies on the SELECT order, so
+                    // the hidden Id column is filled from the last field.
+                    for (int x = 0; x < reader.FieldCount; x++) grdArticulos.Rows[grdArticulos.Rows.Count - 1].Cells[x].Value = reader[x].ToString();
+                }
             }
+            finally
+            {
+                if (reader != null) reader.Close();
+                cnn.Close();
 
-            reader.Close();
-            cnn.Close();
-
-            grdArticulos.ResumeLayout();
-            grdArticulos.PerformLayout();
+                grdArticulos.ResumeLayout();
+                grdArticulos.PerformLayout();
+            }
             // Focus moves to the grid only when rows were found. Otherwise it stays in the search
             // field.
             if (grdArticulos.Rows.Count > 0) grdArticulos.Focus();
