@@ -132,6 +132,62 @@ namespace NewCat.Tests
             Assert.Equal(1, f.Id);
         }
 
+        /// <summary>The enlarged page on a form as the viewer shows it; its order grid.</summary>
+        static DataGridView Lineas(Form form, string pagina)
+        {
+            var zoom = new RALLAVIOImagenZoom { Configuracion = GlobalClass.Config, IntervaloMostrar = 2 };
+            form.Controls.Add(zoom);
+            form.Show();
+            zoom.Cargar(pagina, false, "");
+            return Datos.Campo<DataGridView>(zoom, "grdLineas");
+        }
+
+        /// <summary>Page 1's quantity cell in edit, with a text pasted into it.</summary>
+        static DataGridView Editar(Form form, string texto)
+        {
+            DataGridView g = Lineas(form, "1");
+            g.CurrentCell = g.Rows[0].Cells["Pedido"];
+            g.BeginEdit(true);
+            g.EditingControl.Text = texto;
+            return g;
+        }
+
+        [Fact]
+        public void ImagenZoom_EnterOIzquierdaEnUnaPaginaSinArticulos_NoHaceNada()
+        {
+            Articulos();
+            var form = new Form { Width = 1224, Height = 855 };
+            DataGridView g = Lineas(form, "9");
+            Assert.Null(g.CurrentCell);
+            Datos.Llamar(g, "OnKeyDown", new KeyEventArgs(Keys.Return));
+            Datos.Llamar(g, "OnKeyDown", new KeyEventArgs(Keys.Left));
+            Assert.True((bool)Datos.Llamar(g, "ProcessDialogKey", Keys.Return));
+            form.Close();
+        }
+
+        [Fact]
+        public void ImagenZoom_CantidadQueNoEsNumero_AvisaYNoGraba()
+        {
+            Articulos();
+            var form = new Form { Width = 1224, Height = 855 };
+            DataGridView g = Editar(form, "abc");
+            Assert.Equal(new[] { GlobalClass.Config.TraduccionIdioma[40] }, Dialogos.Responder(() => Datos.Llamar(g, "ProcessDialogKey", Keys.Return)));
+            Assert.True(form.Visible);
+            Assert.Equal(0L, Datos.Sql("data/1/orders.db", "SELECT COUNT(*) FROM Pedidos_Lineas"));
+            form.Close();
+        }
+
+        [Fact]
+        public void ImagenZoom_MasConTextoPegadoQueNoEsNumero_NoAbreElComentario()
+        {
+            Articulos();
+            var form = new Form { Width = 1224, Height = 855 };
+            DataGridView g = Editar(form, "abc");
+            Datos.Llamar(g.EditingControl, "OnKeyPress", new KeyPressEventArgs('+'));
+            Assert.False(((RALLAVIOImagenZoom)g.Parent).MostrandoComentario);
+            form.Close();
+        }
+
         /// <summary>A price box as frmArticulos has them, but with three decimals.</summary>
         static RALLAVIOText Caja(Form f)
         {

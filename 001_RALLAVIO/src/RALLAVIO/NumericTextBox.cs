@@ -34,8 +34,10 @@ namespace RALLAVIO
                 case '+':
                     e.Handled = true;
                     if (this.Text.ToString().Length == 0) return;
-                    // The text is digits only and at most 9 characters, so it always fits Int32;
-                    // the row's "CM_1" value must also convert to Int32 or this throws.
+                    // Pasted text may hold other characters than digits: like empty text, it is no
+                    // quantity. The row's "CM_1" value must also convert to Int32 or this throws.
+                    int intCantidad;
+                    if (!Int32.TryParse(this.Text.ToString(), out intCantidad)) return;
                     if (Convert.ToInt32(this.Text.ToString()) < Convert.ToInt32(((DataGridView)(this.Parent.Parent)).Rows[((DataGridView)(this.Parent.Parent)).CurrentCell.RowIndex].Cells["CM_1"].Value))
                         System.Windows.Forms.MessageBox.Show(((RALLAVIOImagenZoom)(this.Parent.Parent.Parent)).Configuracion.TraduccionIdioma[38].Replace("%1", ((DataGridView)(this.Parent.Parent)).Rows[((DataGridView)(this.Parent.Parent)).CurrentCell.RowIndex].Cells["CM_1"].Value.ToString()), ((RALLAVIOImagenZoom)(this.Parent.Parent.Parent)).Configuracion.TituloAplicacion, MessageBoxButtons.OK, MessageBoxIcon.Exclamation); 
                     // ------------------------------------------------------------------------

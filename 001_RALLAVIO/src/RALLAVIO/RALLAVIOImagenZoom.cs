@@ -553,8 +553,8 @@ namespace RALLAVIO
                         if (grdLineas.Rows[i].Cells["Observaciones"].Value.ToString().Length > 0)
                             grdLineas.Rows[i].Cells["Marca_Observ"].Value = "X";
                     }
+                    DBReader.Close();
                 }
-                DBReader.Close();
                 Database.Close();
             }
 
@@ -821,7 +821,7 @@ namespace RALLAVIO
         {
             if (e.KeyCode == Keys.Return)
             {
-                if (grdLineas.CurrentCell.Style.ForeColor != Color.Red && grdLineas.CurrentCell.ColumnIndex == grdLineas.Columns["Pedido"].Index)
+                if (grdLineas.CurrentCell != null && grdLineas.CurrentCell.Style.ForeColor != Color.Red && grdLineas.CurrentCell.ColumnIndex == grdLineas.Columns["Pedido"].Index)
                 {
                     // Enter on an editable quantity starts editing with the whole value selected.
                     grdLineas.BeginEdit(true);

@@ -113,11 +113,18 @@ namespace RALLAVIO
         public bool Grabar_Validar_Linea(string contenido, int Fila)
         {
             Color NewColor = Color.White;
+            int intCantidad;
 
             if (contenido == null || contenido.ToString().Equals(""))
             {
                 NewColor = Color.White;
                 Modificar_Pedido(Convert.ToInt32(Rows[Fila].Cells["Id"].Value), 0, "");   
+            }
+            else if (!Int32.TryParse(contenido.ToString(), out intCantidad))
+            {
+                //La cantidad no es un número: se avisa y la línea no se graba.
+                MessageBox.Show(Configuracion.TraduccionIdioma[40], Configuracion.TituloAplicacion, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
             else if (Convert.ToInt32(contenido.ToString()) != 0)
             {
@@ -163,7 +170,7 @@ namespace RALLAVIO
             switch (key)
             {
                 case Keys.Return:
-                    if (CurrentCell.ColumnIndex == Columns["Pedido"].Index)
+                    if (CurrentCell != null && CurrentCell.ColumnIndex == Columns["Pedido"].Index)
                     {
                         //Grabamos la Línea y si no es la última, pasamos a la siguiente fila
                         if (Grabar_Validar_Linea(EditingControl.Text.ToString(), CurrentCell.RowIndex))
@@ -197,7 +204,7 @@ namespace RALLAVIO
         protected override void OnKeyDown(KeyEventArgs e)
         {
             //Ignoramos el evento de que se intente excluir la última fila creada.
-            if (e.KeyData == Keys.Return && CurrentCell.RowIndex == RowCount - 1)
+            if (e.KeyData == Keys.Return && CurrentCell != null && CurrentCell.RowIndex == RowCount - 1)
             {
             }
             else
@@ -211,14 +218,14 @@ namespace RALLAVIO
             switch (e.KeyCode)
             {
                 case Keys.Left:
-                    if (CurrentCell.ColumnIndex == Columns["Pedido"].Index)
+                    if (CurrentCell != null && CurrentCell.ColumnIndex == Columns["Pedido"].Index)
                     {
                         CurrentCell = Rows[CurrentCell.RowIndex].Cells["Referencia"];
                     }
                     return true;
 
                 case Keys.Right:
-                    if (CurrentCell.ColumnIndex == Columns["Referencia"].Index)
+                    if (CurrentCell != null && CurrentCell.ColumnIndex == Columns["Referencia"].Index)
                     {
                         CurrentCell = Rows[CurrentCell.RowIndex].Cells["Pedido"];
                     }
