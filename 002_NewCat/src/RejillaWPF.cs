@@ -133,7 +133,7 @@ namespace MeldeDex
                 img.IntervaloMostrar = IntervaloMostrar;
                 img.MostrarPrecio = true;
                 // True shows the Baja articles' prices too: with sold-out pages included, a page of
-                // Baja articles only would otherwise keep the timer looking for one.
+                // Baja articles only would otherwise show no prices.
                 img.OmitirAgotados = blnIncluirAgotados;
                 img.Agotado = blnAgotado;
                 img.Marcado = lstMarcadas.Contains(strPagina);

@@ -769,12 +769,14 @@ namespace MeldeDex
         private void timer2_Tick(object sender, EventArgs e)
         {
             bool FoundValue = false;
+            int Vistos = 0;
             while (!FoundValue)
             {
                 // PosicPrecio starts at -1, and this check only wraps a position equal to
                 // Info.Count, so a caller sets PosicPrecio to a valid index before the first tick.
                 // Info must be non-empty. If every entry has Baja set and OmitirAgotados is false,
-                // no entry is ever accepted and this loop never ends on the UI thread.
+                // no entry is accepted and the tick ends once all of them have been looked at,
+                // leaving the strip as it was.
                 if (_PosicPrecio == Info.Count)
                 {
                     _PosicPrecio = 0;
@@ -784,6 +786,8 @@ namespace MeldeDex
                 if (Info[_PosicPrecio].Baja == true && _OmitirAgotados == false)
                 {
                     _PosicPrecio++;
+                    Vistos++;
+                    if (Vistos == Info.Count) return;
                 }
                 else
                 {
