@@ -249,39 +249,46 @@ namespace NewCat
             SQLiteConnection con = new SQLiteConnection("Data Source=" + m_Configuracion.RutaDatos + "\\data\\" + m_Configuracion.IdCatalogo + "\\products.db");
             SQLiteCommand cmd = new SQLiteCommand(Consulta, con);
             cmd.Parameters.AddWithValue("@Referencia", Referencia ?? "");
-            con.Open();
-            SQLiteDataReader dr = cmd.ExecuteReader();
-            while (dr.Read())
+            SQLiteDataReader dr = null;
+            try
             {
-                Indice++;
-                
-                // Grows the array by one slot per row and copies the existing previews, so its
-                // length always equals the number of pages loaded so far.
-                Lista_Referencias = (RALLAVIOMinipagina[])aRedimensionar(Lista_Referencias, Indice+1);
-                Lista_Referencias[Indice] = new RALLAVIOMinipagina();
-                Lista_Referencias[Indice].Configuracion = m_Configuracion;
-                pnlContenedor.Controls.Add(Lista_Referencias[Indice]);
-                Lista_Referencias[Indice].Width = 745;
-                Lista_Referencias[Indice].Height = 140;
-                // Rows are 140 high and placed 142 apart, which leaves a 2-pixel gap; the third
-                // preview (Indice 2) starts at 284.
-                Lista_Referencias[Indice].Top = Indice * 142;
-                Lista_Referencias[Indice].Left = 0;
-                Lista_Referencias[Indice].Cargar(Convert.ToInt32(dr["Id"]).ToString());
-                Lista_Referencias[Indice].Visible = true;
-                Lista_Referencias[Indice].Click += new System.EventHandler(this.Click_Referencia);
-                Lista_Referencias[Indice].DoubleClick += new System.EventHandler(this.DoubleClick_Referencia);
-                // The first page starts selected, so Aceptar returns a page even if the user never
-                // clicks.
-                if (Indice == 0)
+                con.Open();
+                dr = cmd.ExecuteReader();
+                while (dr.Read())
                 {
-                    Lista_Referencias[0].BackColor = Color.Navy;
+                    Indice++;
+                    
+                    // Grows the array by one slot per row and copies the existing previews, so its
+                    // length always equals the number of pages loaded so far.
+                    Lista_Referencias = (RALLAVIOMinipagina[])aRedimensionar(Lista_Referencias, Indice+1);
+                    Lista_Referencias[Indice] = new RALLAVIOMinipagina();
+                    Lista_Referencias[Indice].Configuracion = m_Configuracion;
+                    pnlContenedor.Controls.Add(Lista_Referencias[Indice]);
+                    Lista_Referencias[Indice].Width = 745;
+                    Lista_Referencias[Indice].Height = 140;
+                    // Rows are 140 high and placed 142 apart, which leaves a 2-pixel gap; the third
+                    // preview (Indice 2) starts at 284.
+                    Lista_Referencias[Indice].Top = Indice * 142;
+                    Lista_Referencias[Indice].Left = 0;
+                    Lista_Referencias[Indice].Cargar(Convert.ToInt32(dr["Id"]).ToString());
+                    Lista_Referencias[Indice].Visible = true;
+                    Lista_Referencias[Indice].Click += new System.EventHandler(this.Click_Referencia);
+                    Lista_Referencias[Indice].DoubleClick += new System.EventHandler(this.DoubleClick_Referencia);
+                    // The first page starts selected, so Aceptar returns a page even if the user never
+                    // clicks.
+                    if (Indice == 0)
+                    {
+                        Lista_Referencias[0].BackColor = Color.Navy;
+                    }
                 }
             }
-            cmd.Dispose();
-            dr.Dispose();
-            con.Close();
-            con.Dispose();
+            finally
+            {
+                cmd.Dispose();
+                if (dr != null) dr.Dispose();
+                con.Close();
+                con.Dispose();
+            }
             if (Indice == -1)
             {
                 lblMensaje.Visible = true;

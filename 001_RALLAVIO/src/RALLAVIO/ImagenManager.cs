@@ -20,45 +20,53 @@ namespace RALLAVIO
             int outputImageHeightC = 0;
             float ratio = 1;
             Bitmap sourceImage;
+            Bitmap outputImage = null;
             sourceImage = new Bitmap(Path.GetFullPath(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\" + fileName));
-            //CALCULAMOS DIMENSIONES PARA THUMBS DE 768 DE ALTO
-            ratio = (float)768 / (float)sourceImage.Height;
-            // Width keeps the source aspect ratio; for example a 1000x1500 source gives a 512x768
-            // copy.
-            outputImageWidth = (int)(sourceImage.Width * ratio);
-            outputImageHeight = (int)(sourceImage.Height * ratio);
-            //CALCULAMOS DIMENSIONES PARA THUMBS DE 50 DE ALTO
-            ratio = (float)50 / (float)sourceImage.Height;
-            // Truncation to int can make the width zero for very tall narrow sources, and the
-            // Bitmap constructor then throws.
-            outputImageWidthB = (int)(sourceImage.Width * ratio);
-            outputImageHeightB = (int)(sourceImage.Height * ratio);
-            //CALCULAMOS DIMENSIONES PARA THUMBS DE 340 DE ALTO
-            ratio = (float)340 / (float)sourceImage.Height;
-            outputImageWidthC = (int)(sourceImage.Width * ratio);
-            outputImageHeightC = (int)(sourceImage.Height * ratio);
-            //CREAMOS LOS THUMBS
-            Bitmap outputImage = new Bitmap(sourceImage, outputImageWidth, outputImageHeight);
-            // The old copy is deleted first so the JPEG save replaces it instead of failing on an
-            // existing file.
-            if (File.Exists(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\small\\" + fileName))
-                File.Delete(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\small\\" + fileName);
-            outputImage.Save(Path.GetFullPath(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\small\\" + fileName), System.Drawing.Imaging.ImageFormat.Jpeg);
-            outputImage.Dispose();
-            //DETAIL
-            outputImage = new Bitmap(sourceImage, outputImageWidthC, outputImageHeightC);
-            if (File.Exists(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\mini\\" + fileName))
-                File.Delete(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\mini\\" + fileName);
-            outputImage.Save(Path.GetFullPath(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\mini\\" + fileName), System.Drawing.Imaging.ImageFormat.Jpeg);
-            outputImage.Dispose();
-            //CESTA
-            outputImage = new Bitmap(sourceImage, outputImageWidthB, outputImageHeightB);
-            if (File.Exists(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\micro\\" + fileName))
-                File.Delete(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\micro\\" + fileName);
-            outputImage.Save(Path.GetFullPath(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\micro\\" + fileName), System.Drawing.Imaging.ImageFormat.Jpeg);
-            outputImage.Dispose();
-            // The source is released last because all three resizes read from it.
-            sourceImage.Dispose();
+            try
+            {
+                //CALCULAMOS DIMENSIONES PARA THUMBS DE 768 DE ALTO
+                ratio = (float)768 / (float)sourceImage.Height;
+                // Width keeps the source aspect ratio; for example a 1000x1500 source gives a 512x768
+                // copy.
+                outputImageWidth = (int)(sourceImage.Width * ratio);
+                outputImageHeight = (int)(sourceImage.Height * ratio);
+                //CALCULAMOS DIMENSIONES PARA THUMBS DE 50 DE ALTO
+                ratio = (float)50 / (float)sourceImage.Height;
+                // Truncation to int can make the width zero for very tall narrow sources, and the
+                // Bitmap constructor then throws.
+                outputImageWidthB = (int)(sourceImage.Width * ratio);
+                outputImageHeightB = (int)(sourceImage.Height * ratio);
+                //CALCULAMOS DIMENSIONES PARA THUMBS DE 340 DE ALTO
+                ratio = (float)340 / (float)sourceImage.Height;
+                outputImageWidthC = (int)(sourceImage.Width * ratio);
+                outputImageHeightC = (int)(sourceImage.Height * ratio);
+                //CREAMOS LOS THUMBS
+                outputImage = new Bitmap(sourceImage, outputImageWidth, outputImageHeight);
+                // The old copy is deleted first so the JPEG save replaces it instead of failing on an
+                // existing file.
+                if (File.Exists(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\small\\" + fileName))
+                    File.Delete(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\small\\" + fileName);
+                outputImage.Save(Path.GetFullPath(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\small\\" + fileName), System.Drawing.Imaging.ImageFormat.Jpeg);
+                outputImage.Dispose();
+                //DETAIL
+                outputImage = new Bitmap(sourceImage, outputImageWidthC, outputImageHeightC);
+                if (File.Exists(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\mini\\" + fileName))
+                    File.Delete(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\mini\\" + fileName);
+                outputImage.Save(Path.GetFullPath(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\mini\\" + fileName), System.Drawing.Imaging.ImageFormat.Jpeg);
+                outputImage.Dispose();
+                //CESTA
+                outputImage = new Bitmap(sourceImage, outputImageWidthB, outputImageHeightB);
+                if (File.Exists(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\micro\\" + fileName))
+                    File.Delete(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\micro\\" + fileName);
+                outputImage.Save(Path.GetFullPath(rutaDatos + "\\data\\" + idCatalogo.ToString() + "\\images\\micro\\" + fileName), System.Drawing.Imaging.ImageFormat.Jpeg);
+                outputImage.Dispose();
+            }
+            finally
+            {
+                if (outputImage != null) outputImage.Dispose();
+                // The source is released last because all three resizes read from it.
+                sourceImage.Dispose();
+            }
         }
     }
 }

@@ -22,8 +22,10 @@ namespace RALLAVIO
             {
                 throw new Exception("The class tooltip does not support balloons.");
             }
-            SizeF size = e.AssociatedControl.CreateGraphics().MeasureString(
+            Graphics g = e.AssociatedControl.CreateGraphics();
+            SizeF size = g.MeasureString(
              this.GetToolTip(e.AssociatedControl), _font);
+            g.Dispose();
             e.ToolTipSize = new
              Size(Convert.ToInt32(size.Width), Convert.ToInt32(size.Height));
 

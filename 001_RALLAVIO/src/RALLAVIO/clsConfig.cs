@@ -187,6 +187,8 @@ namespace RALLAVIO
                 Lineas = b.ToString().Split('\n');
                 for (i = 0; i < (int)Lineas.Length; i++)
                 {
+                    // A blank or short line, such as the one after a final newline, holds no entry.
+                    if (Lineas[i].Length < 5) continue;
                     TraduccionIdioma[(int)Convert.ToInt16(Lineas[i].Substring(0, 4))] = Lineas[i].Substring(5, Lineas[i].Length - 5).Replace("\r", "").Trim();
                 }
             }
@@ -258,41 +260,46 @@ namespace RALLAVIO
             cmm.Connection = cnn;
             reader = cmm.ExecuteReader();
 
-            if (reader.Read())
+            try
             {
-                Servidor_FTP = reader["Servidor_Ftp"].ToString();
-                Puerto_FTP = Convert.ToInt32(reader["Puerto_FTP"]);
-
-                try
+                if (reader.Read())
                 {
-                    Usuario_FTP = DecryptString(reader["Usuario_Ftp"].ToString(), "FTP_USER_PASSPHRASE_PLACEHOLDER");
-                    Password_FTP = DecryptString(reader["Password_Ftp"].ToString(), "FTP_PASSWORD_PASSPHRASE_PLACEHOLDER");
-                }
-                catch
-                { 
-                    //Dejamos las variables con contenido vacío. Por ser opcional no pasa nada.
-                }
+                    Servidor_FTP = reader["Servidor_Ftp"].ToString();
+                    Puerto_FTP = Convert.ToInt32(reader["Puerto_FTP"]);
 
-                Ruta_FTP = reader["Ruta_FTP"].ToString();
-                Remitente_Mail = reader["Remitente_Mail"].ToString();
-                Destinatario_Mail = reader["Destinatario_Mail"].ToString();
-                CC_Mail = reader["CC_Mail"].ToString();
-                CCO_Mail = reader["CCO_Mail"].ToString();
-                Servidor_Mail = reader["Servidor_Mail"].ToString();
-                Usar_SSL = Convert.ToBoolean(reader["Usar_SSL"]);
-                Usuario_Mail = reader["Usuario_Mail"].ToString();
-                Password_Mail = reader["Password_Mail"].ToString();
-                Mensaje_Mail = reader["Mensaje_Mail"].ToString();
-                Formato_Pedido = reader["Formato_Pedido"].ToString();
-                Vista_Filas = Convert.ToInt16(reader["Vista_Filas"]);
-                Vista_Columnas = Convert.ToInt16(reader["Vista_Columnas"]);
-                Intervalo_Mostrar = Convert.ToInt16(reader["Intervalo_Mostrar"]);
-                EsCentral = (Boolean)reader["EsCentral"];
-                AjustarImagen = (Boolean)reader["AjustarImagen"];
+                    try
+                    {
+                        Usuario_FTP = DecryptString(reader["Usuario_Ftp"].ToString(), "FTP_USER_PASSPHRASE_PLACEHOLDER");
+                        Password_FTP = DecryptString(reader["Password_Ftp"].ToString(), "FTP_PASSWORD_PASSPHRASE_PLACEHOLDER");
+                    }
+                    catch
+                    { 
+                        //Dejamos las variables con contenido vacío. Por ser opcional no pasa nada.
+                    }
+
+                    Ruta_FTP = reader["Ruta_FTP"].ToString();
+                    Remitente_Mail = reader["Remitente_Mail"].ToString();
+                    Destinatario_Mail = reader["Destinatario_Mail"].ToString();
+                    CC_Mail = reader["CC_Mail"].ToString();
+                    CCO_Mail = reader["CCO_Mail"].ToString();
+                    Servidor_Mail = reader["Servidor_Mail"].ToString();
+                    Usar_SSL = Convert.ToBoolean(reader["Usar_SSL"]);
+                    Usuario_Mail = reader["Usuario_Mail"].ToString();
+                    Password_Mail = reader["Password_Mail"].ToString();
+                    Mensaje_Mail = reader["Mensaje_Mail"].ToString();
+                    Formato_Pedido = reader["Formato_Pedido"].ToString();
+                    Vista_Filas = Convert.ToInt16(reader["Vista_Filas"]);
+                    Vista_Columnas = Convert.ToInt16(reader["Vista_Columnas"]);
+                    Intervalo_Mostrar = Convert.ToInt16(reader["Intervalo_Mostrar"]);
+                    EsCentral = (Boolean)reader["EsCentral"];
+                    AjustarImagen = (Boolean)reader["AjustarImagen"];
+                }
             }
-
-            reader.Close();
-            cnn.Close();
+            finally
+            {
+                reader.Close();
+                cnn.Close();
+            }
         }
 
         public void Guardar()
@@ -430,7 +437,7 @@ namespace RALLAVIO
         public string QuitarTildes(string str)
         {
             string caracter;
-            string acum = null;
+            string acum = "";
             str = str.ToLower();
             for (int i = 0; i < str.Length; i++)
             {
