@@ -1,13 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using MeldeDex;
 using RALLAVIO;
 using Xunit;
 
 namespace NewCat.Tests
 {
-    /// <summary>The library part: configuration, image sizes, the article search and the enlarged page.</summary>
+    /// <summary>The library part: configuration, image sizes, the article search, the enlarged page and the text box.</summary>
     public class BibliotecaTests
     {
         public BibliotecaTests()
@@ -115,6 +119,129 @@ namespace NewCat.Tests
             Assert.Equal(Color.Red, g.Rows[1].Cells["Referencia"].Style.ForeColor);
             Assert.Equal(1, g.CurrentCell.RowIndex);
             form.Close();
+        }
+
+        [Fact]
+        public void BuscarArticulos_MasCamposQueTitulos_UnaColumnaPorTituloYElId()
+        {
+            Articulos();
+            var f = new frmBuscar_Articulos { Configuracion = GlobalClass.Config, Titulos = "Ref", Campos = "Referencia,Nombre", Anchos = "100", Campo_Busqueda1 = 0, Campo_Busqueda2 = 1, Campo_Orden = 1 };
+            f.Show();
+            Assert.Equal(new[] { "A1" }, Buscar(f, "", "camion"));
+            Datos.Llamar(f, "cmdAceptar_Click");
+            Assert.Equal(1, f.Id);
+        }
+
+        /// <summary>The enlarged page on a form as the viewer shows it; its order grid.</summary>
+        static DataGridView Lineas(Form form, string pagina)
+        {
+            var zoom = new RALLAVIOImagenZoom { Configuracion = GlobalClass.Config, IntervaloMostrar = 2 };
+            form.Controls.Add(zoom);
+            form.Show();
+            zoom.Cargar(pagina, false, "");
+            return Datos.Campo<DataGridView>(zoom, "grdLineas");
+        }
+
+        /// <summary>Page 1's quantity cell in edit, with a text pasted into it.</summary>
+        static DataGridView Editar(Form form, string texto)
+        {
+            DataGridView g = Lineas(form, "1");
+            g.CurrentCell = g.Rows[0].Cells["Pedido"];
+            g.BeginEdit(true);
+            g.EditingControl.Text = texto;
+            return g;
+        }
+
+        [Fact]
+        public void ImagenZoom_EnterOIzquierdaEnUnaPaginaSinArticulos_NoHaceNada()
+        {
+            Articulos();
+            var form = new Form { Width = 1224, Height = 855 };
+            DataGridView g = Lineas(form, "9");
+            Assert.Null(g.CurrentCell);
+            Datos.Llamar(g, "OnKeyDown", new KeyEventArgs(Keys.Return));
+            Datos.Llamar(g, "OnKeyDown", new KeyEventArgs(Keys.Left));
+            Assert.True((bool)Datos.Llamar(g, "ProcessDialogKey", Keys.Return));
+            form.Close();
+        }
+
+        [Fact]
+        public void ImagenZoom_CantidadQueNoEsNumero_AvisaYNoGraba()
+        {
+            Articulos();
+            var form = new Form { Width = 1224, Height = 855 };
+            DataGridView g = Editar(form, "abc");
+            Assert.Equal(new[] { GlobalClass.Config.TraduccionIdioma[40] }, Dialogos.Responder(() => Datos.Llamar(g, "ProcessDialogKey", Keys.Return)));
+            Assert.True(form.Visible);
+            Assert.Equal(0L, Datos.Sql("data/1/orders.db", "SELECT COUNT(*) FROM Pedidos_Lineas"));
+            form.Close();
+        }
+
+        [Fact]
+        public void ImagenZoom_MasConTextoPegadoQueNoEsNumero_NoAbreElComentario()
+        {
+            Articulos();
+            var form = new Form { Width = 1224, Height = 855 };
+            DataGridView g = Editar(form, "abc");
+            Datos.Llamar(g.EditingControl, "OnKeyPress", new KeyPressEventArgs('+'));
+            Assert.False(((RALLAVIOImagenZoom)g.Parent).MostrandoComentario);
+            form.Close();
+        }
+
+        /// <summary>A price box as frmArticulos has them, but with three decimals.</summary>
+        static RALLAVIOText Caja(Form f)
+        {
+            var t = new RALLAVIOText { Configuracion = GlobalClass.Config, AceptaDecimales = true, Posic_Decimales = 3 };
+            f.Controls.Add(t);
+            return t;
+        }
+
+        [Fact]
+        public void RALLAVIOText_AlSalir_ConservaLosTresDecimales()
+        {
+            using (var f = new Form())
+            {
+                RALLAVIOText t = Caja(f);
+                t.Text = 1.234m.ToString();
+                Datos.Llamar(t, "OnLeave", EventArgs.Empty);
+                Assert.Equal(1.234m.ToString("N3"), t.Text);
+            }
+        }
+
+        [Fact]
+        public void RALLAVIOText_UnMenosSolo_SaleSinFallar_YAlValidarSeAvisaYSeBorra()
+        {
+            using (var f = new Form())
+            {
+                RALLAVIOText t = Caja(f);
+                t.Text = "-";
+                Datos.Llamar(t, "OnLeave", EventArgs.Empty);
+                Assert.Equal("-", t.Text);
+                Assert.Equal(new[] { GlobalClass.Config.TraduccionIdioma[40] }, Dialogos.Responder(() => Datos.Llamar(t, "OnValidating", new CancelEventArgs())));
+                Assert.Equal("", t.Text);
+            }
+        }
+
+        [Theory]
+        [InlineData("OnKeyPress")]
+        [InlineData("OnKeyDown")]
+        [InlineData("OnKeyUp")]
+        [InlineData("OnValidating")]
+        public void RALLAVIOText_SusEventosLleganASusSuscriptores(string metodo)
+        {
+            using (var f = new Form())
+            {
+                RALLAVIOText t = Caja(f);
+                var avisos = new List<string>();
+                t.KeyPress += (s, e) => avisos.Add("OnKeyPress");
+                t.KeyDown += (s, e) => avisos.Add("OnKeyDown");
+                t.KeyUp += (s, e) => avisos.Add("OnKeyUp");
+                t.Validating += (s, e) => avisos.Add("OnValidating");
+                EventArgs a = metodo == "OnKeyPress" ? new KeyPressEventArgs('5') : metodo == "OnValidating" ? new CancelEventArgs() : (EventArgs)new KeyEventArgs(Keys.D5);
+                Datos.Llamar(t, metodo, a);
+                Assert.Equal(new[] { metodo }, avisos);
+                Assert.False(a is KeyEventArgs && ((KeyEventArgs)a).Handled);
+            }
         }
     }
 }
