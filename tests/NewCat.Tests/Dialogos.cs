@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace NewCat.Tests
@@ -31,15 +32,25 @@ namespace NewCat.Tests
         public static Action<Form> Boton(DialogResult r) { return f => f.DialogResult = r; }
 
         /// <summary>Answers Mono's open-file dialog as a user would: the file name typed in (DoEvents lets its completion
-        /// list settle, else the dialog may hang), then Open.</summary>
+        /// list settle, else the dialog may hang), then Open. Its file view first stops making thumbnails of the folder's
+        /// pictures: a thumbnail made while Open is pressed deadlocks the dialog.</summary>
         public static Action<Form> Archivo(string archivo)
         {
             return d =>
             {
                 d.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = archivo;
-                Application.DoEvents();
+                const BindingFlags privado = BindingFlags.Instance | BindingFlags.NonPublic;
+                Control vista = Todos(d).First(c => c.GetType().Name == "MWFFileView");
+                object miniaturas = vista.GetType().GetField("thumbCreator", privado).GetValue(vista);
+                if (miniaturas != null) miniaturas.GetType().GetField("stopped", privado).SetValue(miniaturas, true);
+                for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
                 d.AcceptButton.PerformClick();
             };
+        }
+
+        static IEnumerable<Control> Todos(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(h => new[] { h }.Concat(Todos(h)));
         }
 
         /// <summary>The message of a MessageBox, or the title of another window.</summary>
