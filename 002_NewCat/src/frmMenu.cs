@@ -285,8 +285,12 @@ namespace NewCat
                 conn.Close();
             }
 
-            // Sin catálogos no hay ninguno que seleccionar
-            if (pnlContenedor.Controls.Count == 0) return;
+            // Sin catálogos no hay ninguno que seleccionar, y las flechas no tienen logo al que ir
+            if (pnlContenedor.Controls.Count == 0)
+            {
+                m_IndiceCatalogo = 0;
+                return;
+            }
 
             // Seleccionar el logo por defecto
             picLogoProveedor.Image = ((PictureBox)pnlContenedor.Controls[IndiceSeleccionado]).Image;

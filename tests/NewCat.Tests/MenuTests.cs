@@ -96,6 +96,7 @@ namespace NewCat.Tests
             Datos.Llamar(f, "CargarCatalogos", 2);
             Assert.Empty(Datos.Campo<Panel>(f, "pnlContenedor").Controls);
             Datos.Llamar(f, "picAvance_Click");
+            Datos.Llamar(f, "picRetroceso_Click");
             Assert.Null(Datos.Campo<PictureBox>(f, "picLogoProveedor").Image);
         }
 
