@@ -241,35 +241,26 @@ namespace NewCat
                         }
 
                         // Cargar imagen: una copia, ya que una imagen leída de un stream lo necesita abierto mientras vive
+                        string RutaLogo;
                         if (File.Exists(GlobalClass.Config.RutaDatos + "\\data\\" + oRsd["Id"].ToString() + "\\logo.jpg"))
                         {
-                            FileStream oFS = new FileStream(GlobalClass.Config.RutaDatos + "\\data\\" + oRsd["Id"].ToString() + "\\logo.jpg", FileMode.Open, FileAccess.Read);
-                            try
-                            {
-                                System.Drawing.Image Original = System.Drawing.Image.FromStream(oFS);
-                                ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Image = new Bitmap(Original);
-                                Original.Dispose();
-                            }
-                            finally
-                            {
-                                oFS.Close();
-                                oFS.Dispose();
-                            }
+                            RutaLogo = GlobalClass.Config.RutaDatos + "\\data\\" + oRsd["Id"].ToString() + "\\logo.jpg";
                         }
                         else
                         {
-                            FileStream oFS = new FileStream(GlobalClass.Config.RutaApp + "\\images\\blanklogo.jpg", FileMode.Open, FileAccess.Read);
-                            try
-                            {
-                                System.Drawing.Image Original = System.Drawing.Image.FromStream(oFS);
-                                ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Image = new Bitmap(Original);
-                                Original.Dispose();
-                            }
-                            finally
-                            {
-                                oFS.Close();
-                                oFS.Dispose();
-                            }
+                            RutaLogo = GlobalClass.Config.RutaApp + "\\images\\blanklogo.jpg";
+                        }
+                        FileStream oFS = new FileStream(RutaLogo, FileMode.Open, FileAccess.Read);
+                        try
+                        {
+                            System.Drawing.Image Original = System.Drawing.Image.FromStream(oFS);
+                            ((PictureBox)pnlContenedor.Controls[pnlContenedor.Controls.Count - 1]).Image = new Bitmap(Original);
+                            Original.Dispose();
+                        }
+                        finally
+                        {
+                            oFS.Close();
+                            oFS.Dispose();
                         }
                     }
                     catch (Exception)
